@@ -121,7 +121,8 @@ bool kp_licensed(KpConfig& cfg, RustCallStatus* st, int32_t variant = 1);
 struct KpManager {
     std::shared_ptr<KpConfig> config;
     std::mutex m;
-    int32_t network_generation = 0;  // counts the network changes the manager was told of
+    int32_t network_generation = 0;            // counts the network changes the manager was told of
+    std::optional<int32_t> working_resolver;   // the resolver the last connectivity test found working here
 };
 // Base of every crate's object; each crate's own file defines its type and free function (KP_OBJECT).
 struct KpObject {

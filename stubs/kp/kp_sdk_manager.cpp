@@ -16,10 +16,9 @@
 #define MANAGER_FN(name) KP_EXPORT void* uniffi_kp_sdk_manager_fn_method_sdkmanager_##name
 static KpManager& manager(void* h) { return kp_state<KpManager>(h); }
 
-// Manager states told to the state callback.
-enum : int32_t { STATE_INITIALIZED = 1, STATE_NETWORK_CHANGED = 2 };
-static void tell_state(KpManager& m, int32_t state) {
-    if (auto cb = kp_callback_of(*m.config, CB_STATE)) kp_call_back(CB_STATE, cb->handle, 1, Writer().i32(state));
+// The state callback hears each change of the manager's state: process_state(state) is method 1.
+static void tell_state(KpManager& m, const std::string& state) {
+    if (auto cb = kp_callback_of(*m.config, CB_STATE)) kp_call_back(CB_STATE, cb->handle, 1, Writer().str(state));
 }
 
 // Storage callback: store_data(key, value) is method 1, retrieve_data(key) -> Option<String> method 2.
@@ -56,7 +55,7 @@ KP_EXPORT void* uniffi_kp_sdk_manager_fn_constructor_sdkmanager_new(void* config
     m->config = static_cast<KpHandle<KpConfig>*>(configuration)->p;
     init_login_realm(*m->config);
     kp_log(*m->config, LOG_INFO, "SdkManager " KP_STANDIN_VERSION " started");
-    tell_state(*m, STATE_INITIALIZED);
+    tell_state(*m, "started");
     return kp_handle(m);
 }
 KP_EXPORT void uniffi_kp_sdk_manager_fn_free_sdkmanager(void* p, RustCallStatus*) { delete static_cast<KpHandle<KpManager>*>(p); }
@@ -68,12 +67,14 @@ MANAGER_FN(get_configuration)(void* h, RustCallStatus*) { return kp_handle(manag
 
 KP_EXPORT void uniffi_kp_sdk_manager_fn_method_sdkmanager_network_changed(void* h, RustCallStatus*) {
     KpManager& m = manager(h);
+    int32_t generation;
     {
         std::lock_guard<std::mutex> lock(m.m);
-        m.network_generation++;
+        generation = ++m.network_generation;
+        m.working_resolver.reset();  // found on the old network
     }
     kp_log(*m.config, LOG_INFO, "network changed");
-    tell_state(m, STATE_NETWORK_CHANGED);
+    tell_state(m, "network changed (" + std::to_string(generation) + ")");
 }
 
 // Connectivity test of the configured instance discovery domain.
@@ -136,7 +137,8 @@ static void http_get(const Url& u, const addrinfo* ai, const std::string& user_a
 }
 
 KP_EXPORT RustBuffer uniffi_kp_sdk_manager_fn_method_sdkmanager_run_connectivity_test(void* h, RustCallStatus*) {
-    KpConfig& c = *manager(h).config;
+    KpManager& m = manager(h);
+    KpConfig& c = *m.config;
     std::shared_ptr<KpDomains> domains = kp_domains_of(c);
     std::string url, user_agent;
     int family;
@@ -189,6 +191,8 @@ KP_EXPORT RustBuffer uniffi_kp_sdk_manager_fn_method_sdkmanager_run_connectivity
     if (status) w.u8(1).u16(*status); else w.u8(0);
     w.opt_str(error).seq_str({}).seq_str({}).u8(works);
     if (works) w.u8(1).i32(system_resolver); else w.u8(0);
+    std::lock_guard<std::mutex> lock(m.m);
+    m.working_resolver = works ? std::optional<int32_t>(system_resolver) : std::nullopt;
     return w.take();
 }
 
