@@ -4,6 +4,7 @@
 
 using System;
 using System.Runtime.InteropServices;
+using uniffi.kp_sdk_licensing;
 namespace uniffi.kp_license_signing {
 
  internal static class _UniFFILib {
