@@ -168,6 +168,7 @@ namespace uniffi.kp_sdk_shared_types {
 
         public static FfiConverterTypeIdentificationType INSTANCE = new FfiConverterTypeIdentificationType();
     }
+#if false // IdpAlertType is built from kp_sdk_shared_types.5.cs (the fuller copy, beside its converter)
     // <summary>
     // Represents different types of alerts in the system
     // </summary>
@@ -210,5 +211,6 @@ namespace uniffi.kp_sdk_shared_types {
             string abbreviation) : IdpAlertType {
         }
     }
+#endif
 }
 #pragma warning restore 8625
