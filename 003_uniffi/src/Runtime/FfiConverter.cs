@@ -238,36 +238,58 @@ public class FfiConverterOptionalUInt64 : FfiConverterOptionalValue<ulong, ulong
     FfiConverterOptionalUInt64() : base(FfiConverterUInt64.INSTANCE) {}
 }
 
-public class FfiConverterSequenceString : FfiConverterRustBuffer<List<string>> {
-    public static FfiConverterSequenceString INSTANCE = new FfiConverterSequenceString();
-    public override List<string> Read(BigEndianStream stream) {
+// Sequence = i32 count, then each item in its inner converter's form (a null list is written as empty).
+public abstract class FfiConverterSequence<T, F> : FfiConverterRustBuffer<List<T>> {
+    readonly FfiConverter<T, F> inner;
+    protected FfiConverterSequence(FfiConverter<T, F> inner) {
+        this.inner = inner;
+    }
+    public override List<T> Read(BigEndianStream stream) {
         var length = stream.ReadInt();
-        var result = new List<string>(length);
+        var result = new List<T>(length);
         for (int i = 0; i < length; i++) {
-            result.Add(FfiConverterString.INSTANCE.Read(stream));
+            result.Add(inner.Read(stream));
         }
         return result;
     }
-    public override int AllocationSize(List<string> value) {
-        if (value == null) {
-            return 4;
-        }
+    public override int AllocationSize(List<T> value) {
         int size = 4;
+        if (value == null) {
+            return size;
+        }
         foreach (var item in value) {
-            size += FfiConverterString.INSTANCE.AllocationSize(item);
+            size += inner.AllocationSize(item);
         }
         return size;
     }
-    public override void Write(List<string> value, BigEndianStream stream) {
+    public override void Write(List<T> value, BigEndianStream stream) {
         if (value == null) {
             stream.WriteInt(0);
             return;
         }
         stream.WriteInt(value.Count);
         foreach (var item in value) {
-            FfiConverterString.INSTANCE.Write(item, stream);
+            inner.Write(item, stream);
         }
     }
+}
+
+// Flat enum = i32 ordinal + 1; a value the enum does not declare is refused.
+public class FfiConverterEnum<T> : FfiConverterRustBuffer<T> where T : struct, Enum {
+    public override T Read(BigEndianStream stream) {
+        var value = stream.ReadInt() - 1;
+        if (!Enum.IsDefined(typeof(T), value)) {
+            throw new InternalException(String.Format("invalid enum value '{0}' in {1}.Read()", value, GetType().Name));
+        }
+        return (T)Enum.ToObject(typeof(T), value);
+    }
+    public override int AllocationSize(T value) => 4;
+    public override void Write(T value, BigEndianStream stream) => stream.WriteInt(Convert.ToInt32(value) + 1);
+}
+
+public class FfiConverterSequenceString : FfiConverterSequence<string, RustBuffer> {
+    public static FfiConverterSequenceString INSTANCE = new FfiConverterSequenceString();
+    FfiConverterSequenceString() : base(FfiConverterString.INSTANCE) {}
 }
 
 public class FfiConverterOptionalSequenceString : FfiConverterOptionalReference<List<string>, RustBuffer> {
