@@ -69,6 +69,13 @@ public class SdkManager : FFIObject<SdkManagerSafeHandle>, ISdkManager {
     }
     public SdkManager(SdkManagerSafeHandle pointer) : base(pointer) {
     }
+    /// <summary>Creates the manager of the SDK core for the given configuration.
+    /// </summary>
+    public SdkManager(uniffi.kp_sdk_configuration.Configuration configuration) :
+        this(_UniffiHelpers.RustCallWithError(FfiConverterTypeSdkManagerException.INSTANCE,
+    (ref RustCallStatus _status) =>
+    _UniFFILib.uniffi_kp_sdk_manager_fn_constructor_sdkmanager_new(FfiConverterTypeConfiguration.INSTANCE.Lower(configuration), ref _status)))
+    {}
     /// <summary>
     /// Every service accessor follows this pattern: call native code with the manager handle, check
     /// the status for an SdkManager error, then lift the returned service handle into a new managed
