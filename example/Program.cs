@@ -2,5 +2,6 @@
 // Part 001 (Xc.Client)
 
 // Part 002 (notification executers)
+NotificationExample.Run();
 
 // Part 003 (SdkManager)

@@ -21,8 +21,11 @@ namespace BrabeZa.Client.Windows.Notification.App.NotificationProviders
 
 namespace BrabeZa.Client.Windows.Notification.App.NotificationExecuter
 {
+    using BrabeZa.Utils.Services.Reporting;
+
     public interface INotificationExecuter
     {
+        void SetReportingBehavior(IReportingService reportingService);
     }
 }
 
