@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 namespace uniffi.dalnelor_metrics {
-using uniffi.dalnelor_error;
+using uniffi.kp_sdk_error;
     
 
 
@@ -370,8 +370,8 @@ using uniffi.dalnelor_error;
         // Each variant is a nested class
         public class ExceptionDetails : MetricsException {
             
-            public uniffi.dalnelor_error.SdkException @source;
-            public ExceptionDetails(uniffi.dalnelor_error.SdkException @source) {
+            public uniffi.kp_sdk_error.SdkException @source;
+            public ExceptionDetails(uniffi.kp_sdk_error.SdkException @source) {
                 
                 this.@source = @source;
             }
@@ -388,7 +388,7 @@ using uniffi.dalnelor_error;
             var value = stream.ReadInt();
             switch (value) {
                 case 1: return new MetricsException.ExceptionDetails(
-                    uniffi.dalnelor_error.FfiConverterTypeSdkException.INSTANCE.Read(stream)
+                    uniffi.kp_sdk_error.FfiConverterTypeSdkException.INSTANCE.Read(stream)
                     );
                 default:
                     throw new InternalException($"invalid error value '{value}' in FfiConverterTypeMetricsException.Read()");
@@ -398,7 +398,7 @@ using uniffi.dalnelor_error;
         public override int AllocationSize(MetricsException value) {
             if (value is MetricsException.ExceptionDetails variant_value) {
                 return 4
-                    + uniffi.dalnelor_error.FfiConverterTypeSdkException.INSTANCE.AllocationSize(variant_value.@source);
+                    + uniffi.kp_sdk_error.FfiConverterTypeSdkException.INSTANCE.AllocationSize(variant_value.@source);
             }
             throw new InternalException($"invalid error value '{value}' in FfiConverterTypeMetricsException.AllocationSize()");
         }
@@ -406,7 +406,7 @@ using uniffi.dalnelor_error;
         public override void Write(MetricsException value, BigEndianStream stream) {
             if (value is MetricsException.ExceptionDetails variant_value) {
                 stream.WriteInt(1);
-                uniffi.dalnelor_error.FfiConverterTypeSdkException.INSTANCE.Write(variant_value.@source, stream);
+                uniffi.kp_sdk_error.FfiConverterTypeSdkException.INSTANCE.Write(variant_value.@source, stream);
             }
             else {
                 throw new InternalException($"invalid error value '{value}' in FfiConverterTypeMetricsException.Write()");

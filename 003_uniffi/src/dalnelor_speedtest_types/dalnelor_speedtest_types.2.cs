@@ -1,4 +1,4 @@
-namespace uniffi.dalnelor_speedtest_types{
+namespace uniffi.kp_sdk_speedtest_types{
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 
@@ -149,7 +149,7 @@ class FfiConverterTypeRanking: FfiConverterRustBuffer<Ranking> {
 public record TestResult (
     InstanceTestEndpoint clusterInstance, 
     ResultType result, 
-    uniffi.dalnelor_error.SdkException error
+    uniffi.kp_sdk_error.SdkException error
 ) {
 }
 

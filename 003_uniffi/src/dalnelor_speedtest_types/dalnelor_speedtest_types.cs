@@ -1,4 +1,4 @@
-namespace uniffi.dalnelor_speedtest_types {
+namespace uniffi.kp_sdk_speedtest_types {
     using System;
     using System.Linq;
 
@@ -39,7 +39,7 @@ namespace uniffi.dalnelor_speedtest_types {
         public SmartLocationConfigSafeHandle(IntPtr pointer) : base(pointer) {}
 
         protected override bool ReleaseHandle() {
-            _UniffiHelpers.RustCall((ref RustCallStatus _status) => _UniFFILib.uniffi_dalnelor_speedtest_types_fn_free_smartlocationconfig(handle, ref _status));
+            _UniffiHelpers.RustCall((ref RustCallStatus _status) => _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_free_smartlocationconfig(handle, ref _status));
             return true;
         }
     }
@@ -54,167 +54,167 @@ namespace uniffi.dalnelor_speedtest_types {
         
         public UInt16 FailureThresholdPercentage() {
             return FfiConverterUInt16.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_failure_threshold_percentage(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_failure_threshold_percentage(GetHandle(), ref _status)));
         }
         
         public String HttpDownloadTestFilePath() {
             return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_http_download_test_file_path(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_http_download_test_file_path(GetHandle(), ref _status)));
         }
         
         public UInt32 MaxDistance() {
             return FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_max_distance(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_max_distance(GetHandle(), ref _status)));
         }
         
         public byte MaxSmartLocationsToReturn() {
             return FfiConverterUInt8.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_max_smart_locations_to_return(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_max_smart_locations_to_return(GetHandle(), ref _status)));
         }
         
         public bool PerformHttpDownloadTest() {
             return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_perform_http_download_test(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_perform_http_download_test(GetHandle(), ref _status)));
         }
         
         public bool PerformHttpUploadTest() {
             return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_perform_http_upload_test(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_perform_http_upload_test(GetHandle(), ref _status)));
         }
         
         public PingMode PingMode() {
             return FfiConverterTypePingMode.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_ping_mode(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_ping_mode(GetHandle(), ref _status)));
         }
         
         public UInt16 PingSimultaneousConnectionLimit() {
             return FfiConverterUInt16.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_ping_simultaneous_connection_limit(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_ping_simultaneous_connection_limit(GetHandle(), ref _status)));
         }
         
         public UInt32 PingtestDurationMs() {
             return FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_pingtest_duration_ms(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_pingtest_duration_ms(GetHandle(), ref _status)));
         }
         
         public void SetFailureThresholdPercentage(UInt16 value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_failure_threshold_percentage(GetHandle(), FfiConverterUInt16.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_failure_threshold_percentage(GetHandle(), FfiConverterUInt16.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetMaxDistance(UInt32 value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_max_distance(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_max_distance(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetMaxSmartLocationsToReturn(byte value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_max_smart_locations_to_return(GetHandle(), FfiConverterUInt8.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_max_smart_locations_to_return(GetHandle(), FfiConverterUInt8.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetPerformHttpDownloadTest(bool value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_perform_http_download_test(GetHandle(), FfiConverterBoolean.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_perform_http_download_test(GetHandle(), FfiConverterBoolean.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetPerformHttpUploadTest(bool value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_perform_http_upload_test(GetHandle(), FfiConverterBoolean.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_perform_http_upload_test(GetHandle(), FfiConverterBoolean.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetPingMode(PingMode value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_ping_mode(GetHandle(), FfiConverterTypePingMode.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_ping_mode(GetHandle(), FfiConverterTypePingMode.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetPingSimultaneousConnectionLimit(UInt16 value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_ping_simultaneous_connection_limit(GetHandle(), FfiConverterUInt16.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_ping_simultaneous_connection_limit(GetHandle(), FfiConverterUInt16.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetPingtestDurationMs(UInt32 value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_pingtest_duration_ms(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_pingtest_duration_ms(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetSinglePingTimeoutMs(UInt32 value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_single_ping_timeout_ms(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_single_ping_timeout_ms(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetSpeedTestUploadPath(string value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_speed_test_upload_path(GetHandle(), FfiConverterString.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_speed_test_upload_path(GetHandle(), FfiConverterString.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetSpeedtestDownloadSize(SpeedTestMaxDataTransferSizeByte value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_speedtest_download_size(GetHandle(), FfiConverterTypeSpeedTestMaxDataTransferSizeByte.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_speedtest_download_size(GetHandle(), FfiConverterTypeSpeedTestMaxDataTransferSizeByte.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetSpeedtestDurationMs(UInt32 value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_speedtest_duration_ms(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_speedtest_duration_ms(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetSpeedtestRampUpSamples(UInt32 rampUpMs) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_speedtest_ramp_up_samples(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(rampUpMs), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_speedtest_ramp_up_samples(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(rampUpMs), ref _status));
         }
         
         public void SetSpeedtestSimultaneousConnections(UInt32 connections) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_speedtest_simultaneous_connections(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(connections), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_speedtest_simultaneous_connections(GetHandle(), FfiConverterUInt32.INSTANCE.Lower(connections), ref _status));
         }
         
         public void SetTcpDownloadPort(UInt16 value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_tcp_download_port(GetHandle(), FfiConverterUInt16.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_tcp_download_port(GetHandle(), FfiConverterUInt16.INSTANCE.Lower(value), ref _status));
         }
         
         public void SetTcpPingPort(UInt16 value) {
             _UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_set_tcp_ping_port(GetHandle(), FfiConverterUInt16.INSTANCE.Lower(value), ref _status));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_set_tcp_ping_port(GetHandle(), FfiConverterUInt16.INSTANCE.Lower(value), ref _status));
         }
         
         public UInt32 SinglePingTimeoutMs() {
             return FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_single_ping_timeout_ms(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_single_ping_timeout_ms(GetHandle(), ref _status)));
         }
         
         public String SpeedTestUploadPath() {
             return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_speed_test_upload_path(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_speed_test_upload_path(GetHandle(), ref _status)));
         }
         
         public SpeedTestMaxDataTransferSizeByte SpeedtestDownloadSize() {
             return FfiConverterTypeSpeedTestMaxDataTransferSizeByte.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_speedtest_download_size(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_speedtest_download_size(GetHandle(), ref _status)));
         }
         
         public UInt32 SpeedtestDurationMs() {
             return FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_speedtest_duration_ms(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_speedtest_duration_ms(GetHandle(), ref _status)));
         }
         
         public UInt32 SpeedtestRampUpSamples() {
             return FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_speedtest_ramp_up_samples(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_speedtest_ramp_up_samples(GetHandle(), ref _status)));
         }
         
         public UInt32 SpeedtestSimultaneousConnections() {
             return FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_speedtest_simultaneous_connections(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_speedtest_simultaneous_connections(GetHandle(), ref _status)));
         }
         
         public UInt16 TcpPingPort() {
             return FfiConverterUInt16.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_tcp_ping_port(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_tcp_ping_port(GetHandle(), ref _status)));
         }
         
         public UInt16 TcpSpeedtestPort() {
             return FfiConverterUInt16.INSTANCE.Lift(_UniffiHelpers.RustCall((ref RustCallStatus _status) =>
-            _UniFFILib.uniffi_dalnelor_speedtest_types_fn_method_smartlocationconfig_tcp_speedtest_port(GetHandle(), ref _status)));
+            _UniFFILib.uniffi_kp_sdk_speedtest_types_fn_method_smartlocationconfig_tcp_speedtest_port(GetHandle(), ref _status)));
         }
         
 

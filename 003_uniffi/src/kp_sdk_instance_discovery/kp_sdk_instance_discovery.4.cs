@@ -5,10 +5,9 @@
  */
 using System.Runtime.CompilerServices;
 using System.Buffers.Binary;
-using uniffi.kp_sdk_dip;
 using uniffi.kp_sdk_error;
 
-namespace uniffi.kp_sdk_instance_discovery {
+namespace uniffi.kp_sdk_speedtest_types {
     /// <summary>
     /// Unknown is declared last, which gives it value 5 rather than 0, so a default-initialized
     /// field reads as VeryClose.
@@ -40,7 +39,6 @@ namespace uniffi.kp_sdk_instance_discovery {
         PingMode PingMode();
         ushort PingSimultaneousConnectionLimit();
         uint PingtestDurationMs();
-        RatingAlgorithmWeights RatingAlgorithmWeights();
         void SetFailureThresholdPercentage(ushort value);
         void SetMaxDistance(uint value);
         void SetMaxSmartLocationsToReturn(byte value);
@@ -49,7 +47,6 @@ namespace uniffi.kp_sdk_instance_discovery {
         void SetPingMode(PingMode value);
         void SetPingSimultaneousConnectionLimit(ushort value);
         void SetPingtestDurationMs(uint value);
-        void SetRatingAlgorithmWeights(RatingAlgorithmWeights value);
         void SetSinglePingTimeoutMs(uint value);
         void SetSpeedTestUploadPath(string value);
         void SetSpeedtestDownloadSize(SpeedTestMaxDataTransferSizeByte value);

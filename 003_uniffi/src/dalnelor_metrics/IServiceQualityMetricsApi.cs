@@ -1,0 +1,5 @@
+// Missing base interface of ServiceQualityMetricsApi, which has no methods.
+namespace uniffi.dalnelor_metrics {
+    internal interface IServiceQualityMetricsApi {
+    }
+}
