@@ -1,0 +1,10 @@
+// C# version of XcClient.
+namespace Xc
+{
+    public partial class Client
+    {
+        public class HttpGetRequestResult
+        {
+        }
+    }
+}
