@@ -1,5 +1,6 @@
 // The example program: runs each part's short example on the stand-ins, in turn.
 // Part 001 (Xc.Client)
+XcExample.Run();
 
 // Part 002 (notification executers)
 
