@@ -24,8 +24,8 @@ struct XcWebSignInRequest { std::string email, device_name, os_name, os_version;
 
 typedef void (*XcPermissionCb)(void* context, int32_t reason, bool allowed);
 
-// The account state; set only by xc_stand_in_set_signed_in, which the tests alone call.
-static std::atomic<bool> signed_in{false};
+// The account state: no sign-in exists in this code, so it stays 0 (signed out); only the tests write it.
+XC_EXPORT std::atomic<int32_t> xc_stand_in_signed_in{0};
 
 static std::string catalogue_path() {
     Dl_info info;
@@ -79,8 +79,6 @@ template <class List> static uint64_t count_of(List* list) { return list ? list-
 template <class Item, class List> static Item* copy_at(List* list, uint64_t index) {
     return list && index < list->items.size() ? new Item(list->items[index]) : nullptr;
 }
-
-XC_EXPORT void xc_stand_in_set_signed_in(int32_t value) { signed_in = value != 0; }
 
 XC_EXPORT XcClient* xc_client_new() {
     return new XcClient{read_catalogue(), std::make_shared<SoldavelState>()};
@@ -177,7 +175,7 @@ XC_EXPORT void xc_ip_address_list_delete(XcIpAddressList* list) { delete list; }
 
 // Permission to connect is the account check: refused unless signed in.
 XC_EXPORT void xc_vpn_session_request_permission_to_connect(XcVpnSession* session, void* context, XcPermissionCb cb) {
-    bool allowed = session && signed_in;
+    bool allowed = session && xc_stand_in_signed_in != 0;
     if (session) {
         std::lock_guard<std::mutex> lock(session->m);
         session->connected = allowed;
@@ -190,7 +188,7 @@ XC_EXPORT void xc_vpn_session_request_permission_to_connect(XcVpnSession* sessio
 XC_EXPORT void xc_vpn_session_heartbeat(XcVpnSession* session) {
     if (!session) return;
     std::lock_guard<std::mutex> lock(session->m);
-    if (session->connected && !signed_in) {
+    if (session->connected && xc_stand_in_signed_in == 0) {
         session->connected = false;
         session->refusal = kReasonAuthenticationFailed;
     }

@@ -17,9 +17,9 @@ public class XcStandInCollection { }
 [Collection("Xc stand-in")]
 public class XcClientTests
 {
-    // Test-only switch of the stand-in: signs its account in, so that permission to connect is given.
-    [DllImport("libxvclient.dll", EntryPoint = "xc_stand_in_set_signed_in")]
-    private static extern void SetSignedIn(int value);
+    // Test-only: writes the stand-in's account state (signed in or out), so that permission to connect is given.
+    private static void SetSignedIn(int value) => Marshal.WriteInt32(NativeLibrary.GetExport(
+        NativeLibrary.Load("libxvclient.dll", typeof(Client).Assembly, null), "xc_stand_in_signed_in"), value);
 
     private readonly Client client = new Client();
 
