@@ -4,7 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 
 
 
-namespace uniffi.dalnelor_identity_protection {
+namespace uniffi.kp_sdk_identity_protection {
 public record FreeScanAddress (
     string? address1,
     string? address2,

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 
-namespace uniffi.dalnelor_identity_protection;
+namespace uniffi.kp_sdk_identity_protection;
 
 
 

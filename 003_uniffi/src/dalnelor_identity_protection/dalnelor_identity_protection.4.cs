@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Collections.Generic;
 using System.Buffers.Binary;
 
-namespace uniffi.dalnelor_identity_protection;
+namespace uniffi.kp_sdk_identity_protection;
 
 public record FreeScanEvent {
     public record Started(
@@ -227,8 +227,8 @@ class FfiConverterTypeFreeScanStreamException : FfiConverterRustBuffer<FreeScanS
 public class IdpException: UniffiException {
     // Each variant is a nested class
     public class ExceptionDetails : IdpException {
-        public uniffi.dalnelor_error.SdkException source;
-        public ExceptionDetails(uniffi.dalnelor_error.SdkException source) {
+        public uniffi.kp_sdk_error.SdkException source;
+        public ExceptionDetails(uniffi.kp_sdk_error.SdkException source) {
             this.source = source;
         }
         
@@ -241,7 +241,7 @@ class FfiConverterTypeIdpException : FfiConverterRustBuffer<IdpException>, CallS
     public override IdpException Read(BigEndianStream stream) {
         var value = stream.ReadInt();
         switch (value) {
-            case 1: return new IdpException.ExceptionDetails(uniffi.dalnelor_error.FfiConverterTypeSdkException.INSTANCE.Read(stream));
+            case 1: return new IdpException.ExceptionDetails(uniffi.kp_sdk_error.FfiConverterTypeSdkException.INSTANCE.Read(stream));
             default: throw new InternalException(String.Format("invalid error value '{0}' in FfiConverterTypeIdpException.Read()", value));
         }
     }
@@ -250,7 +250,7 @@ class FfiConverterTypeIdpException : FfiConverterRustBuffer<IdpException>, CallS
         switch(value) {
             case IdpException.ExceptionDetails variant_value:
                 return 4
-                    + uniffi.dalnelor_error.FfiConverterTypeSdkException.INSTANCE.AllocationSize(variant_value.source);
+                    + uniffi.kp_sdk_error.FfiConverterTypeSdkException.INSTANCE.AllocationSize(variant_value.source);
             default:
                 throw new InternalException(String.Format("invalid error value '{0}' in FfiConverterTypeIdpException.AllocationSize()", value));
         }
@@ -260,7 +260,7 @@ class FfiConverterTypeIdpException : FfiConverterRustBuffer<IdpException>, CallS
         switch (value) {
             case IdpException.ExceptionDetails variant_value:
                 stream.WriteInt(1);
-                uniffi.dalnelor_error.FfiConverterTypeSdkException.INSTANCE.Write(variant_value.source, stream);
+                uniffi.kp_sdk_error.FfiConverterTypeSdkException.INSTANCE.Write(variant_value.source, stream);
                 break;
             default:
                 throw new InternalException(String.Format("invalid error value '{0}' in FfiConverterTypeIdpException.Write()", value));

@@ -1,6 +1,6 @@
 using System;
 
-namespace uniffi.dalnelor_identity_protection {
+namespace uniffi.kp_sdk_identity_protection {
 public record MonitorsOverviewResult: System.IEquatable< MonitorsOverviewResult>{
 protected virtual System.Type EqualityContract { get {
     return typeof(MonitorsOverviewResult);}
@@ -93,15 +93,15 @@ public record Ok : MonitorsOverviewResult, System.IEquatable< Ok>{
 }
 public record Error : MonitorsOverviewResult, System.IEquatable< Error>{
     
-    private readonly uniffi.dalnelor_shared_types.DashboardError _error;
-    public Error(uniffi.dalnelor_shared_types.DashboardError @error) : base() {
+    private readonly uniffi.kp_sdk_shared_types.DashboardError _error;
+    public Error(uniffi.kp_sdk_shared_types.DashboardError @error) : base() {
         
         this._error = @error;
     }
     protected override System.Type EqualityContract { get {
         return typeof(Error);}
     }
-    public uniffi.dalnelor_shared_types.DashboardError error { get { return this._error; }  init { this._error = value; } }
+    public uniffi.kp_sdk_shared_types.DashboardError error { get { return this._error; }  init { this._error = value; } }
     public override string ToString() {
         System.Text.StringBuilder s = new System.Text.StringBuilder();
         s.Append("Error");
@@ -126,11 +126,11 @@ public record Error : MonitorsOverviewResult, System.IEquatable< Error>{
     }
     
     public override int GetHashCode() {
-        return base.GetHashCode() * -1521134295 + System.Collections.Generic.EqualityComparer<uniffi.dalnelor_shared_types.DashboardError>.Default.GetHashCode(this._error);
+        return base.GetHashCode() * -1521134295 + System.Collections.Generic.EqualityComparer<uniffi.kp_sdk_shared_types.DashboardError>.Default.GetHashCode(this._error);
     }
 
     public virtual bool Equals(MonitorsOverviewResult.Error? other) {
-        return (object)this == other || (base.Equals(other) && System.Collections.Generic.EqualityComparer<uniffi.dalnelor_shared_types.DashboardError>.Default.Equals(this._error, other!._error));
+        return (object)this == other || (base.Equals(other) && System.Collections.Generic.EqualityComparer<uniffi.kp_sdk_shared_types.DashboardError>.Default.Equals(this._error, other!._error));
     }
 
     protected Error(MonitorsOverviewResult.Error original) : base(original)
@@ -138,7 +138,7 @@ public record Error : MonitorsOverviewResult, System.IEquatable< Error>{
         
         this._error = original._error;
     }
-    public void Deconstruct(out uniffi.dalnelor_shared_types.DashboardError @error) {
+    public void Deconstruct(out uniffi.kp_sdk_shared_types.DashboardError @error) {
         @error = this.error;
     }
 }
@@ -156,7 +156,7 @@ class FfiConverterTypeMonitorsOverviewResult : FfiConverterRustBuffer<MonitorsOv
                 );
             case 2:
             return new MonitorsOverviewResult.Error(
-                uniffi.dalnelor_shared_types.FfiConverterTypeDashboardError.INSTANCE.Read(stream)
+                uniffi.kp_sdk_shared_types.FfiConverterTypeDashboardError.INSTANCE.Read(stream)
                 );
             default:
                 throw new InternalException(String.Format("invalid enum value '{0}' in FfiConverterTypeMonitorsOverviewResult.Read()", value));
@@ -170,7 +170,7 @@ class FfiConverterTypeMonitorsOverviewResult : FfiConverterRustBuffer<MonitorsOv
                 + FfiConverterTypeMonitorsOverview.INSTANCE.AllocationSize(variant_value.data);
             case MonitorsOverviewResult.Error variant_value:
             return 4
-                + uniffi.dalnelor_shared_types.FfiConverterTypeDashboardError.INSTANCE.AllocationSize(variant_value.error);
+                + uniffi.kp_sdk_shared_types.FfiConverterTypeDashboardError.INSTANCE.AllocationSize(variant_value.error);
         }
         throw new InternalException(String.Format("invalid enum value '{0}' in FfiConverterTypeMonitorsOverviewResult.AllocationSize()", value));
     }
@@ -183,7 +183,7 @@ class FfiConverterTypeMonitorsOverviewResult : FfiConverterRustBuffer<MonitorsOv
             break;
             case MonitorsOverviewResult.Error variant_value:
             stream.WriteInt(2);
-            uniffi.dalnelor_shared_types.FfiConverterTypeDashboardError.INSTANCE.Write(variant_value.error, stream);
+            uniffi.kp_sdk_shared_types.FfiConverterTypeDashboardError.INSTANCE.Write(variant_value.error, stream);
             break;
             default:
                 throw new InternalException(String.Format("invalid enum value '{0}' in FfiConverterTypeMonitorsOverviewResult.Write()", value));
@@ -192,7 +192,7 @@ class FfiConverterTypeMonitorsOverviewResult : FfiConverterRustBuffer<MonitorsOv
 
 }
 }
-namespace uniffi.dalnelor_identity_protection {
+namespace uniffi.kp_sdk_identity_protection {
 public record NeighborhoodWatchStatusResult: System.IEquatable< NeighborhoodWatchStatusResult>{
 protected virtual System.Type EqualityContract { get {
     return typeof(NeighborhoodWatchStatusResult);}
@@ -285,15 +285,15 @@ public record Ok : NeighborhoodWatchStatusResult, System.IEquatable< Ok>{
 }
 public record Error : NeighborhoodWatchStatusResult, System.IEquatable< Error>{
     
-    private readonly uniffi.dalnelor_shared_types.DashboardError _error;
-    public Error(uniffi.dalnelor_shared_types.DashboardError @error) : base() {
+    private readonly uniffi.kp_sdk_shared_types.DashboardError _error;
+    public Error(uniffi.kp_sdk_shared_types.DashboardError @error) : base() {
         
         this._error = @error;
     }
     protected override System.Type EqualityContract { get {
         return typeof(Error);}
     }
-    public uniffi.dalnelor_shared_types.DashboardError error { get { return this._error; }  init { this._error = value; } }
+    public uniffi.kp_sdk_shared_types.DashboardError error { get { return this._error; }  init { this._error = value; } }
     public override string ToString() {
         System.Text.StringBuilder s = new System.Text.StringBuilder();
         s.Append("Error");
@@ -318,11 +318,11 @@ public record Error : NeighborhoodWatchStatusResult, System.IEquatable< Error>{
     }
     
     public override int GetHashCode() {
-        return base.GetHashCode() * -1521134295 + System.Collections.Generic.EqualityComparer<uniffi.dalnelor_shared_types.DashboardError>.Default.GetHashCode(this._error);
+        return base.GetHashCode() * -1521134295 + System.Collections.Generic.EqualityComparer<uniffi.kp_sdk_shared_types.DashboardError>.Default.GetHashCode(this._error);
     }
 
     public virtual bool Equals(NeighborhoodWatchStatusResult.Error? other) {
-        return (object)this == other || (base.Equals(other) && System.Collections.Generic.EqualityComparer<uniffi.dalnelor_shared_types.DashboardError>.Default.Equals(this._error, other!._error));
+        return (object)this == other || (base.Equals(other) && System.Collections.Generic.EqualityComparer<uniffi.kp_sdk_shared_types.DashboardError>.Default.Equals(this._error, other!._error));
     }
 
     protected Error(NeighborhoodWatchStatusResult.Error original) : base(original)
@@ -330,7 +330,7 @@ public record Error : NeighborhoodWatchStatusResult, System.IEquatable< Error>{
         
         this._error = original._error;
     }
-    public void Deconstruct(out uniffi.dalnelor_shared_types.DashboardError @error) {
+    public void Deconstruct(out uniffi.kp_sdk_shared_types.DashboardError @error) {
         @error = this.error;
     }
 }
@@ -348,7 +348,7 @@ class FfiConverterTypeNeighborhoodWatchStatusResult : FfiConverterRustBuffer<Nei
                 );
             case 2:
             return new NeighborhoodWatchStatusResult.Error(
-                uniffi.dalnelor_shared_types.FfiConverterTypeDashboardError.INSTANCE.Read(stream)
+                uniffi.kp_sdk_shared_types.FfiConverterTypeDashboardError.INSTANCE.Read(stream)
                 );
             default:
                 throw new InternalException(String.Format("invalid enum value '{0}' in FfiConverterTypeNeighborhoodWatchStatusResult.Read()", value));
@@ -362,7 +362,7 @@ class FfiConverterTypeNeighborhoodWatchStatusResult : FfiConverterRustBuffer<Nei
                 + FfiConverterTypeNeighborhoodWatchStatus.INSTANCE.AllocationSize(variant_value.data);
             case NeighborhoodWatchStatusResult.Error variant_value:
             return 4
-                + uniffi.dalnelor_shared_types.FfiConverterTypeDashboardError.INSTANCE.AllocationSize(variant_value.error);
+                + uniffi.kp_sdk_shared_types.FfiConverterTypeDashboardError.INSTANCE.AllocationSize(variant_value.error);
         }
         throw new InternalException(String.Format("invalid enum value '{0}' in FfiConverterTypeNeighborhoodWatchStatusResult.AllocationSize()", value));
     }
@@ -375,7 +375,7 @@ class FfiConverterTypeNeighborhoodWatchStatusResult : FfiConverterRustBuffer<Nei
             break;
             case NeighborhoodWatchStatusResult.Error variant_value:
             stream.WriteInt(2);
-            uniffi.dalnelor_shared_types.FfiConverterTypeDashboardError.INSTANCE.Write(variant_value.error, stream);
+            uniffi.kp_sdk_shared_types.FfiConverterTypeDashboardError.INSTANCE.Write(variant_value.error, stream);
             break;
             default:
                 throw new InternalException(String.Format("invalid enum value '{0}' in FfiConverterTypeNeighborhoodWatchStatusResult.Write()", value));
@@ -384,7 +384,7 @@ class FfiConverterTypeNeighborhoodWatchStatusResult : FfiConverterRustBuffer<Nei
 
 }
 }
-namespace uniffi.dalnelor_identity_protection {
+namespace uniffi.kp_sdk_identity_protection {
 
 class FfiConverterTypePlatform: FfiConverterRustBuffer<Platform> {
     public static FfiConverterTypePlatform INSTANCE = new FfiConverterTypePlatform();
@@ -408,7 +408,7 @@ class FfiConverterTypePlatform: FfiConverterRustBuffer<Platform> {
 }
 
 
-namespace uniffi.dalnelor_identity_protection {
+namespace uniffi.kp_sdk_identity_protection {
 
 class FfiConverterTypeSupportedVersionAction: FfiConverterRustBuffer<SupportedVersionAction> {
     public static FfiConverterTypeSupportedVersionAction INSTANCE = new FfiConverterTypeSupportedVersionAction();
@@ -433,7 +433,7 @@ class FfiConverterTypeSupportedVersionAction: FfiConverterRustBuffer<SupportedVe
 
 
 
-namespace uniffi.dalnelor_identity_protection {
+namespace uniffi.kp_sdk_identity_protection {
 static class UniffiCallbackResponseCode {
     public static int SUCCESS = 0;
     public static int ERROR = 1;
@@ -502,13 +502,13 @@ class FfiConverterTypeFreeScanProgressCallback: FfiConverterCallbackInterface<Fr
     public static FfiConverterTypeFreeScanProgressCallback INSTANCE = new FfiConverterTypeFreeScanProgressCallback();
 
     public override void Register() {
-        _UniffiHelpers.RustCall((ref RustCallStatus _status) => _UniFFILib.uniffi_dalnelor_identity_protection_fn_init_callback_freescanprogresscallback(ForeignCallbackTypeFreeScanProgressCallback.INSTANCE, ref _status));
+        _UniffiHelpers.RustCall((ref RustCallStatus _status) => _UniFFILib.uniffi_kp_sdk_identity_protection_fn_init_callback_freescanprogresscallback(ForeignCallbackTypeFreeScanProgressCallback.INSTANCE, ref _status));
     }
 }
 }
 
 
-namespace uniffi.dalnelor_identity_protection {
+namespace uniffi.kp_sdk_identity_protection {
 
 class FfiConverterOptionalUInt8: FfiConverterRustBuffer<byte?> {
     public static FfiConverterOptionalUInt8 INSTANCE = new FfiConverterOptionalUInt8();
@@ -539,7 +539,7 @@ class FfiConverterOptionalUInt8: FfiConverterRustBuffer<byte?> {
 }
 }
 
-namespace uniffi.dalnelor_identity_protection {
+namespace uniffi.kp_sdk_identity_protection {
 
 class FfiConverterOptionalUInt32: FfiConverterRustBuffer<uint?> {
     public static FfiConverterOptionalUInt32 INSTANCE = new FfiConverterOptionalUInt32();
@@ -570,7 +570,7 @@ class FfiConverterOptionalUInt32: FfiConverterRustBuffer<uint?> {
 }
 }
 
-namespace uniffi.dalnelor_identity_protection {
+namespace uniffi.kp_sdk_identity_protection {
 
 class FfiConverterOptionalUInt64: FfiConverterRustBuffer<ulong?> {
     public static FfiConverterOptionalUInt64 INSTANCE = new FfiConverterOptionalUInt64();
@@ -601,7 +601,7 @@ class FfiConverterOptionalUInt64: FfiConverterRustBuffer<ulong?> {
 }
 }
 
-namespace uniffi.dalnelor_identity_protection {
+namespace uniffi.kp_sdk_identity_protection {
 
 class FfiConverterOptionalDouble: FfiConverterRustBuffer<double?> {
     public static FfiConverterOptionalDouble INSTANCE = new FfiConverterOptionalDouble();
@@ -633,7 +633,7 @@ class FfiConverterOptionalDouble: FfiConverterRustBuffer<double?> {
 }
 
 
-namespace uniffi.dalnelor_identity_protection {
+namespace uniffi.kp_sdk_identity_protection {
 
 class FfiConverterOptionalBoolean: FfiConverterRustBuffer<bool?> {
     public static FfiConverterOptionalBoolean INSTANCE = new FfiConverterOptionalBoolean();

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace uniffi.dalnelor_identity_protection;
+namespace uniffi.kp_sdk_identity_protection;
 
     public record TelneliaDashboard(
         AlertsResult userAlerts, CreditScoresResult creditScoreHistory, DataRemovalProgressResult dataRemovalProgress, MonitorsOverviewResult monitorsOverview, NeighborhoodWatchStatusResult neighborhoodWatchStatus, FinancialAccountsStatusResult financialAccountsStatus) : IEquatable<TelneliaDashboard>;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace uniffi.kp_sdk_auth {
-public class UniffiException(string message) : Exception(message);
 
 
 internal class UniffiContractVersionException: UniffiException {
