@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.ConstrainedExecution;
 
-namespace uniffi.dalnelor_account_properties {
+namespace uniffi.kp_sdk_account_properties {
     public record AccountPropertiesMap(
         Dictionary<string, AccountPropertyValue> properties) {
     }
@@ -32,8 +32,8 @@ namespace uniffi.dalnelor_account_properties {
         }
         
         public class ExceptionDetails : AccountPropertiesException {
-            public uniffi.dalnelor_error.SdkException source;
-            public ExceptionDetails(uniffi.dalnelor_error.SdkException source)
+            public uniffi.kp_sdk_error.SdkException source;
+            public ExceptionDetails(uniffi.kp_sdk_error.SdkException source)
             : base() {
                 this.source = source;
             }
@@ -48,7 +48,7 @@ namespace uniffi.dalnelor_account_properties {
             var value = stream.ReadInt();
             switch (value) {
                 case 1: return new AccountPropertiesException.ExceptionDetails(
-                                uniffi.dalnelor_error.FfiConverterTypeSdkException.INSTANCE.Read(stream)
+                                uniffi.kp_sdk_error.FfiConverterTypeSdkException.INSTANCE.Read(stream)
                                 );
                 default: throw new InternalException($"invalid error value '{value}' in FfiConverterTypeAccountPropertiesException.Read()");
             }
@@ -58,7 +58,7 @@ namespace uniffi.dalnelor_account_properties {
             if (value is AccountPropertiesException.ExceptionDetails exception_details) {
                 return
                     4
-                    + uniffi.dalnelor_error.FfiConverterTypeSdkException.INSTANCE.AllocationSize(exception_details.source);
+                    + uniffi.kp_sdk_error.FfiConverterTypeSdkException.INSTANCE.AllocationSize(exception_details.source);
             }
             throw new InternalException($"invalid error value '{value}' in FfiConverterTypeAccountPropertiesException.AllocationSize()");
             
@@ -67,7 +67,7 @@ namespace uniffi.dalnelor_account_properties {
         public override void Write(AccountPropertiesException value, BigEndianStream stream) {
             if (value is AccountPropertiesException.ExceptionDetails exception_details) {
                 stream.WriteInt(1);
-                uniffi.dalnelor_error.FfiConverterTypeSdkException.INSTANCE.Write(exception_details.source, stream);
+                uniffi.kp_sdk_error.FfiConverterTypeSdkException.INSTANCE.Write(exception_details.source, stream);
                 return;
             }
             throw new InternalException($"invalid error value '{value}' in FfiConverterTypeAccountPropertiesException.Write()");

@@ -11,7 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
-namespace uniffi.dalnelor_dip {
+namespace uniffi.kp_sdk_dip {
 /// <summary>
 /// Owns the native pointer for one DipApi object; the runtime calls ReleaseHandle when the handle
 /// is disposed or finalized, not user code.
@@ -30,7 +30,7 @@ public class DipApiSafeHandle: FFISafeHandle {
     /// </summary>
     protected override Boolean ReleaseHandle() {
         _UniffiHelpers.RustCall( /*caller:*/ (ref RustCallStatus status) => {
-            _UniFFILib.uniffi_dalnelor_dip_fn_free_dipapi(this.handle, ref status);
+            _UniFFILib.uniffi_kp_sdk_dip_fn_free_dipapi(this.handle, ref status);
         });
         // Returning true tells the runtime the release succeeded; returning false would make it
         // report a failed release.
@@ -64,7 +64,7 @@ public class DipApi: FFIObject<DipApiSafeHandle>, IDipApi {
             // primitive types that can be passed across the FFI.
             //
             // Any errors will be turned into exceptions by the error handler object
-        (ref RustCallStatus status) => _UniFFILib.uniffi_dalnelor_dip_fn_method_dipapi_assign_new_dip(
+        (ref RustCallStatus status) => _UniFFILib.uniffi_kp_sdk_dip_fn_method_dipapi_assign_new_dip(
                     this.GetHandle(), 
         FfiConverterString.INSTANCE.Lower(subscriptionId),
         FfiConverterString.INSTANCE.Lower(locationId),ref status)
@@ -82,7 +82,7 @@ public class DipApi: FFIObject<DipApiSafeHandle>, IDipApi {
             // primitive types that can be passed across the FFI.
             //
             // Any errors will be turned into exceptions by the error handler object
-        (ref RustCallStatus status) => _UniFFILib.uniffi_dalnelor_dip_fn_method_dipapi_change_backup_password(
+        (ref RustCallStatus status) => _UniFFILib.uniffi_kp_sdk_dip_fn_method_dipapi_change_backup_password(
                     this.GetHandle(), 
         FfiConverterString.INSTANCE.Lower(subscriptionId),
         FfiConverterString.INSTANCE.Lower(oldBackupEncryptionPassword),
@@ -100,7 +100,7 @@ public class DipApi: FFIObject<DipApiSafeHandle>, IDipApi {
             // primitive types that can be passed across the FFI.
             //
             // Any errors will be turned into exceptions by the error handler object
-        (ref RustCallStatus status) => _UniFFILib.uniffi_dalnelor_dip_fn_method_dipapi_get_available_dip_locations(
+        (ref RustCallStatus status) => _UniFFILib.uniffi_kp_sdk_dip_fn_method_dipapi_get_available_dip_locations(
                     this.GetHandle(), 
         FfiConverterString.INSTANCE.Lower(subscriptionId),ref status)
         )); // Close the rust call
@@ -116,7 +116,7 @@ public class DipApi: FFIObject<DipApiSafeHandle>, IDipApi {
             // primitive types that can be passed across the FFI.
             //
             // Any errors will be turned into exceptions by the error handler object
-        (ref RustCallStatus status) => _UniFFILib.uniffi_dalnelor_dip_fn_method_dipapi_get_backup_password(
+        (ref RustCallStatus status) => _UniFFILib.uniffi_kp_sdk_dip_fn_method_dipapi_get_backup_password(
                     this.GetHandle(), 
         FfiConverterString.INSTANCE.Lower(subscriptionId),ref status)
         )); // Close the rust call
@@ -133,7 +133,7 @@ public class DipApi: FFIObject<DipApiSafeHandle>, IDipApi {
             // primitive types that can be passed across the FFI.
             //
             // Any errors will be turned into exceptions by the error handler object
-        (ref RustCallStatus status) => _UniFFILib.uniffi_dalnelor_dip_fn_method_dipapi_get_dip_health(
+        (ref RustCallStatus status) => _UniFFILib.uniffi_kp_sdk_dip_fn_method_dipapi_get_dip_health(
                     this.GetHandle(), 
         FfiConverterString.INSTANCE.Lower(subscriptionId),
         FfiConverterString.INSTANCE.Lower(ip),ref status)
@@ -152,7 +152,7 @@ public class DipApi: FFIObject<DipApiSafeHandle>, IDipApi {
             // primitive types that can be passed across the FFI.
             //
             // Any errors will be turned into exceptions by the error handler object
-        (ref RustCallStatus status) => _UniFFILib.uniffi_dalnelor_dip_fn_method_dipapi_get_dip_status(
+        (ref RustCallStatus status) => _UniFFILib.uniffi_kp_sdk_dip_fn_method_dipapi_get_dip_status(
                     this.GetHandle(), 
         FfiConverterString.INSTANCE.Lower(subscriptionId),ref status)
         )); // Close the rust call
@@ -170,7 +170,7 @@ public class DipApi: FFIObject<DipApiSafeHandle>, IDipApi {
             // primitive types that can be passed across the FFI.
             //
             // Any errors will be turned into exceptions by the error handler object
-        (ref RustCallStatus status) => _UniFFILib.uniffi_dalnelor_dip_fn_method_dipapi_get_protocol_configurations(
+        (ref RustCallStatus status) => _UniFFILib.uniffi_kp_sdk_dip_fn_method_dipapi_get_protocol_configurations(
                     this.GetHandle(), 
         FfiConverterString.INSTANCE.Lower(subscriptionId),
         FfiConverterString.INSTANCE.Lower(ip),ref status)
@@ -187,7 +187,7 @@ public class DipApi: FFIObject<DipApiSafeHandle>, IDipApi {
             // primitive types that can be passed across the FFI.
             //
             // Any errors will be turned into exceptions by the error handler object
-        (ref RustCallStatus status) => _UniFFILib.uniffi_dalnelor_dip_fn_method_dipapi_renew_dips(
+        (ref RustCallStatus status) => _UniFFILib.uniffi_kp_sdk_dip_fn_method_dipapi_renew_dips(
                     this.GetHandle(), 
         FfiConverterString.INSTANCE.Lower(subscriptionId),ref status)
         )); // Close the rust call
@@ -204,7 +204,7 @@ public class DipApi: FFIObject<DipApiSafeHandle>, IDipApi {
             // primitive types that can be passed across the FFI.
             //
             // Any errors will be turned into exceptions by the error handler object
-        (ref RustCallStatus status) => _UniFFILib.uniffi_dalnelor_dip_fn_method_dipapi_restore_dips(
+        (ref RustCallStatus status) => _UniFFILib.uniffi_kp_sdk_dip_fn_method_dipapi_restore_dips(
                     this.GetHandle(), 
         FfiConverterString.INSTANCE.Lower(subscriptionId),
         FfiConverterString.INSTANCE.Lower(backupEncryptionPassword),ref status)

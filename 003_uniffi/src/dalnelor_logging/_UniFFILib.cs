@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using System.Linq;
 
-namespace uniffi.dalnelor_logging {
+namespace uniffi.kp_sdk_logging {
     // Contains loading, initialization code,
     // and the FFI function declarations of the native library.
     internal static class _UniFFILib {

@@ -12,7 +12,6 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using RustBuffer = uniffi.kp_tms.RustBuffer;
 
 namespace uniffi.kp_tms  {
     /// <summary>
