@@ -121,7 +121,7 @@ namespace uniffi.kp_sdk_logging {
                 case 0:
                     // 0 means native code is done with the callback.
                     FfiConverterTypeLogUploadProgressCallback.INSTANCE.Drop(handle);
-                    return 0;
+                    return 0; // success
                 case 1:
                     try {
                         var stream = RustBuffer.MemoryStream(argsData, argsLength);
@@ -133,10 +133,10 @@ namespace uniffi.kp_sdk_logging {
                             outBuf = FfiConverterString.INSTANCE.Lower(e.Message);
                         } catch {
                         }
-                        return 2;
+                        return 2; // unexpected error, the message in outBuf
                     }
                 default:
-                    return 2;
+                    return 2; // unexpected error: no such method
             }
         }
     }
