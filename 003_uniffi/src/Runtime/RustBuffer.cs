@@ -19,7 +19,7 @@ public struct RustBuffer {
 
     internal static unsafe Stream OpenStream(IntPtr data, int length, FileAccess access) {
         if (data == IntPtr.Zero || length == 0) {
-            return new System.IO.MemoryStream(new byte[0], false);
+            return new System.IO.MemoryStream(new byte[0], access != FileAccess.Read);
         }
         return new UnmanagedMemoryStream((byte*)data, length, length, access);
     }
