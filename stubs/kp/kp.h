@@ -83,7 +83,7 @@ struct KpDomains {
     int32_t openid_mode = 1;
 };
 struct KpClientDetails {
-    int32_t os = 1;
+    int32_t os = 5;  // ClientOs Linux, where the stand-in runs
     std::string os_version, app_version;
     std::optional<std::string> device_model, openid_client_id;
 };

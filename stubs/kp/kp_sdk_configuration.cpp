@@ -11,6 +11,7 @@ static const char* const domain_names[] = {"aps_api", "bts_api", "cat_api", "dbs
     "openid_api", "otp_esim_api", "otp_esim_purchase", "pcrs_api", "sg_api", "sms_api", "srs_api", "support_api"};
 static const char* const environment_names[] = {"production", "staging", "testing"};
 static const char* const log_level_names[] = {"error", "warn", "info", "debug", "trace"};
+static const char* const os_names[] = {"android", "ios", "windows", "mac_os", "linux"};
 
 // The stand-in knows no real hosts: an environment's default domains lie under .invalid and resolve nowhere.
 std::shared_ptr<KpDomains> kp_environment_domains(int32_t environment) {
@@ -245,11 +246,13 @@ static bool yaml_setting(KpConfig& c, const std::string& key, const std::string&
     bool* boolean = key == "disable_caching" ? &c.caching_disabled : key == "ipv4_only" ? &c.ipv4_only : nullptr;
     int32_t level = key == "max_log_level" ? name_index(log_level_names, 5, value) : 0;
     int32_t environment = key == "environment" ? name_index(environment_names, 3, value) : 0;
+    int32_t os = key == "os" ? name_index(os_names, 5, value) : 0;
+    bool detail = os || key == "os_version" || key == "app_version" || key == "device_model" || key == "openid_client_id";
     std::string domain = key.size() > 7 && key.compare(key.size() - 7, 7, "_domain") == 0 ? key.substr(0, key.size() - 7) : "";
     bool known_domain = name_index(domain_names, sizeof domain_names / sizeof *domain_names, domain) != 0;
 
     if (boolean && value != "true" && value != "false") return invalid("expected true or false");
-    if ((key == "max_log_level" && !level) || (key == "environment" && !environment)) return invalid("unknown value '" + value + "'");
+    if ((key == "max_log_level" && !level) || (key == "environment" && !environment) || (key == "os" && !os)) return invalid("unknown value '" + value + "'");
     if (known_domain && !kp_check_url(value, st)) return false;
     if (key == "cache_file_path" && !check_cache_file_path(value, st)) return false;
     if (!apply) return true;
@@ -266,6 +269,15 @@ static bool yaml_setting(KpConfig& c, const std::string& key, const std::string&
     if (text) *text = value;
     if (boolean) *boolean = value == "true";
     if (level) c.max_log_level = level;
+    if (detail) {  // client details are shared by handles: the configuration gets a changed copy
+        auto d = std::make_shared<KpClientDetails>(*c.client_details);
+        if (os) d->os = os;
+        if (key == "os_version") d->os_version = value;
+        if (key == "app_version") d->app_version = value;
+        if (key == "device_model") d->device_model = value;
+        if (key == "openid_client_id") d->openid_client_id = value;
+        c.client_details = d;
+    }
     if (environment) {
         c.environment = environment;
         if (!c.domains_explicit) c.domains = nullptr;
