@@ -125,10 +125,12 @@ bool kp_licensed(KpConfig& cfg, RustCallStatus* st, int32_t variant) {
 }
 
 // Per crate: contract version 24 and the rustbuffer functions, all on the one allocator.
-#define KP_CRATE(crate)                                                                                   \
-    KP_EXPORT uint32_t ffi_##crate##_uniffi_contract_version() { return 24; }                             \
+#define KP_ALLOCATOR(crate)                                                                               \
     KP_EXPORT RustBuffer ffi_##crate##_rustbuffer_alloc(int32_t size, RustCallStatus*) { return kp_alloc(size); } \
-    KP_EXPORT void ffi_##crate##_rustbuffer_free(RustBuffer buf, RustCallStatus*) { kp_free(buf); }       \
+    KP_EXPORT void ffi_##crate##_rustbuffer_free(RustBuffer buf, RustCallStatus*) { kp_free(buf); }
+#define KP_CRATE(crate)                                                                                   \
+    KP_ALLOCATOR(crate)                                                                                   \
+    KP_EXPORT uint32_t ffi_##crate##_uniffi_contract_version() { return 24; }                             \
     KP_EXPORT RustBuffer ffi_##crate##_rustbuffer_from_bytes(ForeignBytes bytes, RustCallStatus*) {        \
         RustBuffer buf = kp_alloc(bytes.len);                                                             \
         if (bytes.len > 0) std::memcpy(buf.data, bytes.data, bytes.len);                                  \
@@ -142,6 +144,7 @@ bool kp_licensed(KpConfig& cfg, RustCallStatus* st, int32_t variant) {
         }                                                                                                 \
         return buf;                                                                                       \
     }
+KP_ALLOCATOR(kp_sdk_manager)
 KP_CRATE(dalnelor_logging)
 KP_CRATE(dalnelor_metrics)
 KP_CRATE(kp_crypto)
@@ -159,7 +162,6 @@ KP_CRATE(kp_sdk_identity)
 KP_CRATE(kp_sdk_identity_protection)
 KP_CRATE(kp_sdk_instance_discovery)
 KP_CRATE(kp_sdk_licensing)
-KP_CRATE(kp_sdk_manager)
 KP_CRATE(kp_sdk_shared_types)
 KP_CRATE(kp_sdk_speedtest)
 KP_CRATE(kp_sdk_speedtest_types)
@@ -168,6 +170,5 @@ KP_CRATE(kp_sdk_support)
 KP_CRATE(kp_tms)
 KP_CRATE(kp_token_cache)
 KP_CRATE(kp_token_helpers)
-KP_CRATE(kp_token_lib)
 KP_CRATE(kp_tracking)
 KP_CRATE(prilevia)
