@@ -54,6 +54,7 @@ OTP_FN(get_esim_status)(void* h, RustCallStatus* st) { return not_purchased(otp(
 // PurchaseStatus: 3 Pending(str) when no payment came before the timeout, 4 Aborted(str) when cancelled.
 OTP_FN(poll_esim_initiation_status)(void* h, uint64_t interval_s, uint64_t timeout_s, RustCallStatus* st) {
     if (!svc_valid(st, interval_s == 0 && timeout_s > 0 ? std::vector<std::string>{"the poll interval is 0"} : std::vector<std::string>{})) return {};
+    timeout_s = std::min<uint64_t>(timeout_s, 366 * 86400), interval_s = std::min(interval_s, timeout_s);  // a year at most
     std::string ldap = ldap_of(otp(h));
     SvcState& s = svc(otp(h));
     auto deadline = std::chrono::steady_clock::now() + std::chrono::seconds(timeout_s);
