@@ -6,3 +6,4 @@ XcExample.Run();
 NotificationExample.Run();
 
 // Part 003 (SdkManager)
+UniffiLicensedExample.Run();
