@@ -65,8 +65,11 @@ KP_EXPORT RustBuffer IDP(get_broker)(void* o, RustBuffer broker_id, RustCallStat
     std::lock_guard<std::mutex> lock(idp.m);
     Writer w;
     for (auto& entry : idp.catalogue)
-        if (entry.first == id) w.u8(1).b.insert(w.b.end(), entry.second.begin(), entry.second.end());
-    return (w.b.empty() ? w.u8(0) : w).take();
+        if (entry.first == id) {
+            w.u8(1).b.insert(w.b.end(), entry.second.begin(), entry.second.end());
+            return w.take();
+        }
+    return w.u8(0).take();
 }
 KP_EXPORT RustBuffer IDP(get_broker_catalog)(void* o, RustCallStatus*) {
     auto& idp = *static_cast<IdentityProtection*>(o);
