@@ -7,3 +7,4 @@ NotificationExample.Run();
 
 // Part 003 (SdkManager)
 UniffiServicesExample.Run();
+UniffiLicensedExample.Run();
