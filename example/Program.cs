@@ -6,5 +6,6 @@ XcExample.Run();
 NotificationExample.Run();
 
 // Part 003 (SdkManager)
+UniffiManagerExample.Run();
 UniffiServicesExample.Run();
 UniffiLicensedExample.Run();
