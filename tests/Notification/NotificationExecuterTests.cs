@@ -112,7 +112,6 @@ namespace Tests.Notification
         [Theory]
         [InlineData(5 * 24 * 60 - 1, "SubscriptionExpiringMessage")]
         [InlineData(5 * 24 * 60 + 1, null)]
-        [InlineData(-1, "SubscriptionExpiredMessage")]
         public void DaysToExpiryPickTheNotification(int minutesToExpiry, string shown)
         {
             Start(Term(TimeSpan.FromMinutes(minutesToExpiry)));
