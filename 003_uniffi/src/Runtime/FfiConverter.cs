@@ -99,13 +99,6 @@ public class FfiConverterInt64 : FfiConverterPassThrough<long> {
     public override void Write(long value, BigEndianStream stream) => stream.WriteLong(value);
 }
 
-public class FfiConverterFloat : FfiConverterPassThrough<float> {
-    public static FfiConverterFloat INSTANCE = new FfiConverterFloat();
-    public override float Read(BigEndianStream stream) => stream.ReadFloat();
-    public override int AllocationSize(float value) => 4;
-    public override void Write(float value, BigEndianStream stream) => stream.WriteFloat(value);
-}
-
 public class FfiConverterDouble : FfiConverterPassThrough<double> {
     public static FfiConverterDouble INSTANCE = new FfiConverterDouble();
     public override double Read(BigEndianStream stream) => stream.ReadDouble();
@@ -218,19 +211,9 @@ public class FfiConverterOptionalString : FfiConverterOptionalReference<string, 
     FfiConverterOptionalString() : base(FfiConverterString.INSTANCE) {}
 }
 
-public class FfiConverterOptionalBoolean : FfiConverterOptionalValue<bool, sbyte> {
-    public static FfiConverterOptionalBoolean INSTANCE = new FfiConverterOptionalBoolean();
-    FfiConverterOptionalBoolean() : base(FfiConverterBoolean.INSTANCE) {}
-}
-
 public class FfiConverterOptionalInt32 : FfiConverterOptionalValue<int, int> {
     public static FfiConverterOptionalInt32 INSTANCE = new FfiConverterOptionalInt32();
     FfiConverterOptionalInt32() : base(FfiConverterInt32.INSTANCE) {}
-}
-
-public class FfiConverterOptionalUInt32 : FfiConverterOptionalValue<uint, uint> {
-    public static FfiConverterOptionalUInt32 INSTANCE = new FfiConverterOptionalUInt32();
-    FfiConverterOptionalUInt32() : base(FfiConverterUInt32.INSTANCE) {}
 }
 
 public class FfiConverterOptionalUInt64 : FfiConverterOptionalValue<ulong, ulong> {
@@ -290,11 +273,6 @@ public class FfiConverterEnum<T> : FfiConverterRustBuffer<T> where T : struct, E
 public class FfiConverterSequenceString : FfiConverterSequence<string, RustBuffer> {
     public static FfiConverterSequenceString INSTANCE = new FfiConverterSequenceString();
     FfiConverterSequenceString() : base(FfiConverterString.INSTANCE) {}
-}
-
-public class FfiConverterOptionalSequenceString : FfiConverterOptionalReference<List<string>, RustBuffer> {
-    public static FfiConverterOptionalSequenceString INSTANCE = new FfiConverterOptionalSequenceString();
-    FfiConverterOptionalSequenceString() : base(FfiConverterSequenceString.INSTANCE) {}
 }
 
 public class FfiConverterDictionaryStringString : FfiConverterRustBuffer<Dictionary<string, string>> {
