@@ -12,7 +12,6 @@ public class BigEndianStream {
         this.stream = stream;
     }
 
-    internal long Position => stream.Position;
     internal long Remaining => stream.Length - stream.Position;
 
     byte[] ReadExactly(int count) {

@@ -18,7 +18,7 @@ public abstract class FFISafeHandle : SafeHandle {
     }
 }
 
-public abstract class FFIObject<THandle> : IDisposable where THandle : FFISafeHandle {
+public abstract class FFIObject<THandle> where THandle : FFISafeHandle {
     readonly THandle pointer;
 
     public FFIObject(THandle pointer) {
@@ -27,10 +27,6 @@ public abstract class FFIObject<THandle> : IDisposable where THandle : FFISafeHa
 
     public THandle GetHandle() {
         return pointer;
-    }
-
-    public void Dispose() {
-        pointer.Dispose();
     }
 }
 }

@@ -41,7 +41,6 @@ public static class RustCallStatusCode {
     public const sbyte SUCCESS = 0;
     public const sbyte ERROR = 1;
     public const sbyte UNEXPECTED_ERROR = 2;
-    public const sbyte CANCELLED = 3;
 }
 
 public delegate RustBuffer ffi_rustbuffer_alloc(int size, ref RustCallStatus status);
