@@ -5,6 +5,7 @@
  */
 using System.Runtime.CompilerServices;
 using System.Buffers.Binary;
+using uniffi.kp_sdk_dip;
 using uniffi.kp_sdk_error;
 
 namespace uniffi.kp_sdk_speedtest_types {
