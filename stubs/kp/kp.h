@@ -89,7 +89,7 @@ struct KpClientDetails {
 };
 struct KpConfig {
     std::mutex m;
-    std::string brand_id, current_network, base_path, cache_file_path;
+    std::string brand_id, current_network_id, current_network_name, base_path, cache_file_path;
     std::optional<std::string> bundle_id, package_id, login_realm, user_id_prefix, license, wireguard_pem;
     std::optional<std::pair<std::string, std::string>> express_ai;  // origin id, attestation root CA
     bool caching_disabled = false, ipv4_only = false, plaintext_logs = false, dss_in_use = false;

@@ -87,8 +87,8 @@ CFG_GET(client_details, void*, kp_handle(c.client_details))
 CFG_GET(dns_mode, RustBuffer, tag(c.dns_mode))
 CFG_GET(environment, RustBuffer, tag(c.environment))
 CFG_GET(get_bundle_id, RustBuffer, Writer().opt_str(c.bundle_id).take())
-CFG_GET(get_current_network_id, RustBuffer, kp_string(c.current_network))
-CFG_GET(get_current_network_name, RustBuffer, kp_string(c.current_network))
+CFG_GET(get_current_network_id, RustBuffer, kp_string(c.current_network_id))
+CFG_GET(get_current_network_name, RustBuffer, kp_string(c.current_network_name))
 CFG_GET(get_dss_in_use, int8_t, c.dss_in_use)
 CFG_GET(get_geo_unblock_transport, RustBuffer, tag(c.geo_unblock_transport))
 CFG_GET(get_geo_unblocking_discovery_mode, RustBuffer, tag(c.geo_discovery_mode))
@@ -131,8 +131,8 @@ KP_EXPORT RustBuffer uniffi_kp_sdk_configuration_fn_method_configuration_get_wir
 static bool flag(int8_t v) { return v != 0; }
 CFG_SET(set_brand_id, RustBuffer, kp_take_string, brand_id)
 CFG_SET(set_bundle_id, RustBuffer, kp_take_string, bundle_id)
-CFG_SET(set_current_network_id, RustBuffer, kp_take_string, current_network)
-CFG_SET(set_current_network_name, RustBuffer, kp_take_string, current_network)
+CFG_SET(set_current_network_id, RustBuffer, kp_take_string, current_network_id)
+CFG_SET(set_current_network_name, RustBuffer, kp_take_string, current_network_name)
 CFG_SET(set_dangerous_you_are_responsible_for_unencrypted_plaintext_logs, int8_t, flag, plaintext_logs)
 CFG_SET(set_disable_caching, int8_t, flag, caching_disabled)
 CFG_SET(set_dns_mode, RustBuffer, take_tag, dns_mode)
@@ -241,8 +241,8 @@ static bool yaml_setting(KpConfig& c, const std::string& key, const std::string&
     };
     std::optional<std::string>* optional = key == "bundle_id" ? &c.bundle_id : key == "package_id" ? &c.package_id
         : key == "login_realm" ? &c.login_realm : key == "user_id_prefix" ? &c.user_id_prefix : key == "license" ? &c.license : nullptr;
-    std::string* text = key == "brand_id" ? &c.brand_id : key == "current_network_id" || key == "current_network_name" ? &c.current_network
-        : key == "base_path" ? &c.base_path : nullptr;
+    std::string* text = key == "brand_id" ? &c.brand_id : key == "current_network_id" ? &c.current_network_id
+        : key == "current_network_name" ? &c.current_network_name : key == "base_path" ? &c.base_path : nullptr;
     bool* boolean = key == "disable_caching" ? &c.caching_disabled : key == "ipv4_only" ? &c.ipv4_only : nullptr;
     int32_t level = key == "max_log_level" ? name_index(log_level_names, 5, value) : 0;
     int32_t environment = key == "environment" ? name_index(environment_names, 3, value) : 0;

@@ -21,6 +21,7 @@ public class ConfigurationTests {
         configuration.SetBundleId("com.acme.vpn");
         configuration.SetEnvironment(Environment.Staging);
         configuration.SetMaxLogLevel(CallbackLogLevel.Warn);
+        configuration.SetCurrentNetworkId("wlan-7");
         configuration.SetCurrentNetworkName("office");
         configuration.SetCacheFilePath("none");
         configuration.SetAdvancedThreatProtectionCategories(new List<AdvancedThreatProtectionCategory> { AdvancedThreatProtectionCategory.Ads });
@@ -31,7 +32,8 @@ public class ConfigurationTests {
         Assert.Null(configuration.GetPackageId());
         Assert.Equal(Environment.Staging, configuration.Environment());
         Assert.Equal(CallbackLogLevel.Warn, configuration.GetMaxLogLevel());
-        Assert.Equal("office", configuration.GetCurrentNetworkId());
+        Assert.Equal("wlan-7", configuration.GetCurrentNetworkId());
+        Assert.Equal("office", configuration.GetCurrentNetworkName());
         Assert.True(configuration.CachingDisabled());
         Assert.Equal(new[] { AdvancedThreatProtectionCategory.Ads }, configuration.GetAdvancedThreatProtectionCategories());
         Assert.NotNull(configuration.ClientDetails());
