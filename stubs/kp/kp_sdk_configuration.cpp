@@ -51,6 +51,14 @@ static void set_cache_file_path(KpConfig& c, const std::string& path) {
     c.caching_disabled = path == "none";
 }
 
+// The default domains follow the environment; a domain the caller set stays (c.m held).
+static void follow_environment(KpConfig& c) {
+    if (c.domains_explicit || !c.domains) return;
+    auto defaults = kp_environment_domains(c.environment);
+    std::lock_guard<std::mutex> lock(c.domains->m);
+    for (auto& d : defaults->url) if (!c.domains->explicit_set.count(d.first)) c.domains->url[d.first] = d.second;
+}
+
 static RustBuffer tag(int32_t value) { return Writer().i32(value).take(); }
 static int32_t take_tag(RustBuffer buf) { return Reader(buf).i32(); }
 
@@ -168,7 +176,7 @@ CFG_FN(method_configuration_set_environment)(void* h, RustBuffer environment, Ru
     KpConfig& c = kp_state<KpConfig>(h);
     std::lock_guard<std::mutex> lock(c.m);
     c.environment = take_tag(environment);
-    if (!c.domains_explicit) c.domains = nullptr;  // the defaults follow the environment
+    follow_environment(c);
 }
 CFG_FN(method_configuration_set_logging_config)(void* h, RustBuffer config, RustCallStatus*) {
     Reader r(config);
@@ -280,7 +288,7 @@ static bool yaml_setting(KpConfig& c, const std::string& key, const std::string&
     }
     if (environment) {
         c.environment = environment;
-        if (!c.domains_explicit) c.domains = nullptr;
+        follow_environment(c);
     }
     return true;
 }

@@ -42,9 +42,9 @@ public class ConfigurationTests {
     [Fact]
     public void DomainsFollowTheEnvironmentUntilSet() {
         var configuration = new Configuration();
-        configuration.SetEnvironment(Environment.Testing);
-        Assert.Equal(Domains.WithEnvironment(Environment.Testing).GetIdpApiDomain(), configuration.Domains().GetIdpApiDomain());
         configuration.Domains().SetIdpApiDomain("https://idp.example.test");
+        configuration.SetEnvironment(Environment.Testing);
+        Assert.Equal(Domains.WithEnvironment(Environment.Testing).GetSupportApiDomain(), configuration.Domains().GetSupportApiDomain());
         Assert.Equal("https://idp.example.test", configuration.Domains().GetIdpApiDomain());
 
         var domains = Domains.WithConfig("https://jwks.test", "https://pcrs.test", "https://cat.test", "https://srs.test",
