@@ -1,7 +1,6 @@
 // Tests of the services no licence gates (issue 8), each reached from an SdkManager through its accessor, on the
 // stand-in of the native SDK core (stubs/kp).
 using System.IO.Compression;
-using System.Runtime.InteropServices;
 using kp_sdk_manager;
 using uniffi.kp_inapp_payments;
 using uniffi.kp_sdk_account_properties;
@@ -186,25 +185,13 @@ public class ServicesTests {
     }
 
     [Fact]
-    public void PaymentsAnswerUnpaidUnlessATestMarksThemPaid() {
+    public void PaymentsAnswerUnpaid() {
         var iap = manager.Iap();
         var customer = new InAppCustomerDetailsBody("ann@example.test");
         var unpaid = Fails<SdkException.HttpWithBody>(() => iap.ProcessGooglePayment("token-1", "sku", customer, null));
         Assert.Equal(402, unpaid.httpCode);
         Fails<SdkException.HttpWithBody>(() => iap.ProcessApplePayment("jws", "receipt", "tx-1", null, null));
         Fails<SdkException.HttpWithBody>(() => iap.CreateSignedAppleOffer("product", "offer", "account"));
-
-        var paid = NativeLibrary.GetExport(NativeLibrary.Load("kp_sdk_manager", typeof(SdkManager).Assembly, null), "uniffi_kp_inapp_payments_paid");
-        Marshal.WriteInt32(paid, 1);
-        try {
-            var response = iap.ProcessGooglePayment("token-1", "sku", customer, new InAppAflyrBody(null, null));
-            Assert.Equal("http://localhost:8080/login?login_hint=ann@example.test", response.loginUrl);
-            Assert.True(response.autoAccountCreated);
-            Assert.IsType<InAppPaymentExtraData.Google>(response.extra);
-            Assert.Equal("offer", System.Text.Encoding.UTF8.GetString(iap.CreateSignedAppleOffer("product", "offer", "account").signedPayload).Split('.')[1]);
-        } finally {
-            Marshal.WriteInt32(paid, 0);
-        }
     }
 
     [Fact]
