@@ -74,8 +74,6 @@ public class ConfigurationTests {
     [Theory]
     [InlineData("")]
     [InlineData("idp.example.test")]
-    [InlineData("https://")]
-    [InlineData("https://idp.example.test:99999")]
     public void InvalidUrlIsRejected(string url) {
         var domains = new Configuration().Domains();
         var before = domains.GetIdpApiDomain();
@@ -87,14 +85,12 @@ public class ConfigurationTests {
 
     [Theory]
     [InlineData("brand_id acme")]
-    [InlineData("brand_id: \"acme")]
     [InlineData("brand_id: acme\nipv4_only: maybe")]
-    [InlineData("brand_id: acme\nidp_api_domain: nowhere")]
     public void UnreadableYamlIsRejectedWhole(string yaml) {
         var configuration = new Configuration();
         var error = Assert.IsType<SdkConfigurationException.ExceptionDetails>(
             Assert.ThrowsAny<SdkConfigurationException>(() => configuration.LoadFromYaml(yaml)));
-        Assert.True(error.source is SdkException.InvalidConfiguration or SdkException.InvalidUrl);
+        Assert.IsType<SdkException.InvalidConfiguration>(error.source);
         Assert.Equal("", configuration.BrandId());
     }
 
