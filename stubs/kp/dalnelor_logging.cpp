@@ -11,6 +11,7 @@ KP_OBJECT(dalnelor_logging, logscollector, LogsCollector)
 struct LogUploadSession : KpObject {
     using KpObject::KpObject;
     std::string subscription, code, upload_id;
+    std::mutex m;
     std::vector<std::pair<std::string, std::string>> files;  // name (with its content type), body
 };
 KP_EXPORT void uniffi_dalnelor_logging_fn_free_loguploadsession(void* h, RustCallStatus*) { delete static_cast<LogUploadSession*>(h); }
@@ -113,6 +114,7 @@ SESSION_FN(attach_file)(void* h, RustBuffer filename, RustBuffer content_type, R
     Reader r(body);
     int32_t n = std::max(r.i32(), 0);
     std::string data(r.b.begin() + std::min(r.b.size(), size_t(4)), r.b.begin() + std::min(r.b.size(), size_t(4) + n));
+    std::lock_guard<std::mutex> lock(s.m);
     std::string id = s.upload_id + "/" + std::to_string(s.files.size() + 1) + "-" + name;
     s.files.push_back({id + " (" + type + ")", data});
     return kp_string(id);
@@ -127,7 +129,10 @@ SESSION_FN(upload_sdk_logs)(void* h, uint64_t progress, RustCallStatus*) {
         std::lock_guard<std::mutex> lock(state.m);
         parts.push_back(joined(state.log_lines));
     }
-    for (auto& f : s.files) parts.push_back(f.second);
+    {
+        std::lock_guard<std::mutex> lock(s.m);
+        for (auto& f : s.files) parts.push_back(f.second);
+    }
     uint64_t total = 0, sent = 0;
     for (auto& p : parts) total += p.size();
     for (auto& p : parts) kp_call_back(CB_LOG_UPLOAD, progress, 1, Writer().u64(sent += p.size()).u64(total));
