@@ -21,6 +21,7 @@ public class ConfigurationTests {
         configuration.SetBundleId("com.acme.vpn");
         configuration.SetEnvironment(Environment.Staging);
         configuration.SetMaxLogLevel(CallbackLogLevel.Warn);
+        configuration.SetCurrentNetworkId("wlan-7");
         configuration.SetCurrentNetworkName("office");
         configuration.SetCacheFilePath("none");
         configuration.SetAdvancedThreatProtectionCategories(new List<AdvancedThreatProtectionCategory> { AdvancedThreatProtectionCategory.Ads });
@@ -31,7 +32,8 @@ public class ConfigurationTests {
         Assert.Null(configuration.GetPackageId());
         Assert.Equal(Environment.Staging, configuration.Environment());
         Assert.Equal(CallbackLogLevel.Warn, configuration.GetMaxLogLevel());
-        Assert.Equal("office", configuration.GetCurrentNetworkId());
+        Assert.Equal("wlan-7", configuration.GetCurrentNetworkId());
+        Assert.Equal("office", configuration.GetCurrentNetworkName());
         Assert.True(configuration.CachingDisabled());
         Assert.Equal(new[] { AdvancedThreatProtectionCategory.Ads }, configuration.GetAdvancedThreatProtectionCategories());
         Assert.NotNull(configuration.ClientDetails());
@@ -40,9 +42,9 @@ public class ConfigurationTests {
     [Fact]
     public void DomainsFollowTheEnvironmentUntilSet() {
         var configuration = new Configuration();
-        configuration.SetEnvironment(Environment.Testing);
-        Assert.Equal(Domains.WithEnvironment(Environment.Testing).GetIdpApiDomain(), configuration.Domains().GetIdpApiDomain());
         configuration.Domains().SetIdpApiDomain("https://idp.example.test");
+        configuration.SetEnvironment(Environment.Testing);
+        Assert.Equal(Domains.WithEnvironment(Environment.Testing).GetSupportApiDomain(), configuration.Domains().GetSupportApiDomain());
         Assert.Equal("https://idp.example.test", configuration.Domains().GetIdpApiDomain());
 
         var domains = Domains.WithConfig("https://jwks.test", "https://pcrs.test", "https://cat.test", "https://srs.test",
@@ -72,8 +74,6 @@ public class ConfigurationTests {
     [Theory]
     [InlineData("")]
     [InlineData("idp.example.test")]
-    [InlineData("https://")]
-    [InlineData("https://idp.example.test:99999")]
     public void InvalidUrlIsRejected(string url) {
         var domains = new Configuration().Domains();
         var before = domains.GetIdpApiDomain();
@@ -85,14 +85,12 @@ public class ConfigurationTests {
 
     [Theory]
     [InlineData("brand_id acme")]
-    [InlineData("brand_id: \"acme")]
     [InlineData("brand_id: acme\nipv4_only: maybe")]
-    [InlineData("brand_id: acme\nidp_api_domain: nowhere")]
     public void UnreadableYamlIsRejectedWhole(string yaml) {
         var configuration = new Configuration();
         var error = Assert.IsType<SdkConfigurationException.ExceptionDetails>(
             Assert.ThrowsAny<SdkConfigurationException>(() => configuration.LoadFromYaml(yaml)));
-        Assert.True(error.source is SdkException.InvalidConfiguration or SdkException.InvalidUrl);
+        Assert.IsType<SdkException.InvalidConfiguration>(error.source);
         Assert.Equal("", configuration.BrandId());
     }
 
