@@ -378,7 +378,7 @@ DOMAIN(otp_esim_api) DOMAIN(pcrs_api) DOMAIN(sg_api) DOMAIN(sms_api) DOMAIN(srs_
 KP_EXPORT RustBuffer uniffi_kp_sdk_configuration_fn_method_domains_get_otp_esim_purchase_domain(void* h, RustCallStatus*) {
     return get_domain(h, "otp_esim_purchase");
 }
-CFG_FN(method_domains_set_otp_esim_purchase_domain)(void* h, RustBuffer url, RustCallStatus*) { set_domain(h, "otp_esim_purchase", url, nullptr); }
+CFG_FN(method_domains_set_otp_esim_purchase_domain)(void* h, RustBuffer url, RustCallStatus* st) { set_domain(h, "otp_esim_purchase", url, st); }
 CFG_FN(method_domains_set_openid_api_domain)(void* h, RustBuffer url, RustCallStatus* st) { set_domain(h, "openid_api", url, st); }
 CFG_FN(method_domains_set_openid_url_auto_resolve)(void* h, RustCallStatus*) {
     KpDomains& d = kp_state<KpDomains>(h);

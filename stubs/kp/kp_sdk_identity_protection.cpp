@@ -2,7 +2,9 @@
 // can fail raises IdpException with the licence refusal. The input validators check their value locally, as the core
 // does; the broker catalogue holds what its refresh brought, and the refresh is refused.
 #include "licensed.h"
+#include <atomic>
 #include <cctype>
+#include <cstdio>
 #include <cstring>
 #include <ctime>
 
@@ -56,6 +58,13 @@ KP_EXPORT void* IDP(start_free_scan)(void* o, RustBuffer request, RustBuffer bea
 KP_EXPORT void* IDP(resume_free_scan)(void* o, RustBuffer token, RustBuffer bearer_token, uint64_t progress, RustCallStatus* st) {
     kp_release_callback(CB_FREE_SCAN, progress);
     return kp_refuse<void*>(o, st, token, bearer_token);
+}
+
+// The address of the function that free-scan results would be posted through, kept as given; the licence check
+// refuses the free scan, so nothing posts through it.
+static std::atomic<uint64_t> free_scan_post_cobject{0};
+KP_EXPORT void uniffi_kp_sdk_identity_protection_fn_func_init_free_scan_dart_post_cobject(uint64_t post_c_object_fn_addr, RustCallStatus*) {
+    free_scan_post_cobject = post_c_object_fn_addr;
 }
 
 // The broker catalogue: Option<BrokerCatalogEntry> by id, and Seq<BrokerCatalogEntry>.
@@ -177,9 +186,10 @@ static bool valid_date_of_birth(const std::string& input) {
     std::time_t now = std::time(nullptr);
     std::tm today{};
     gmtime_r(&now, &today);
-    char text[11];
+    char text[11], oldest[16];
     std::strftime(text, sizeof text, "%Y-%m-%d", &today);
-    return dob <= text && year >= today.tm_year + 1900 - 150;
+    std::snprintf(oldest, sizeof oldest, "%04d-%02d-%02d", today.tm_year + 1900 - 150, today.tm_mon + 1, today.tm_mday);
+    return dob <= text && dob >= oldest;
 }
 
 static bool valid_us_state(const std::string& input) {

@@ -1,8 +1,9 @@
 // Stand-in of the native crate prilevia (eSIM): the Ess and OtpEsim objects that SdkManager.Ess() and OtpEsim() hand out.
 // The eSIM purchase is billing: the stand-in can verify none, so it answers unpaid. The purchase URL names the
 // manager's eSIM login (LDAP) on the configured purchase domain; the initiation poll reports no payment until its
-// timeout (or Aborted when cancelled); the calls that need a purchased eSIM are refused with EntitlementsRequired;
-// the recover code is generated and kept, and a code given back is checked against it.
+// timeout (or Aborted when cancelled); the calls that need a purchased eSIM are refused with ESimNoPurchase;
+// the recover code is generated and kept, and a code given back is checked against it
+// (ESimRecoverCodeInvalid when it does not match).
 #include "services.h"
 #include <cctype>
 
@@ -17,7 +18,7 @@ static OtpEsim& otp(void* h) { return *static_cast<OtpEsim*>(h); }
 
 static RustBuffer not_purchased(KpObject& o, const std::string& what, RustCallStatus* st) {
     svc_log(o, LOG_WARN, "eSIM: " + what + " needs a purchased eSIM; none is paid");
-    svc_raise(st, Writer().i32(SDK_ENTITLEMENTS_REQUIRED));
+    svc_raise(st, Writer().i32(SDK_ESIM_NO_PURCHASE));
     return {};
 }
 static std::string ldap_of(OtpEsim& o) {
@@ -103,7 +104,7 @@ static RustBuffer recover(void* h, RustBuffer recover_code, bool forcefully, Rus
         std::lock_guard<std::mutex> lock(s.m);
         known = !s.recover_code.empty() && s.recover_code == code;
     }
-    if (!known) return kp_raise(st, SDK_CREDENTIALS_INVALID, {"the recover code does not match"}), RustBuffer{};
+    if (!known) return svc_raise(st, Writer().i32(SDK_ESIM_RECOVER_CODE_INVALID)), RustBuffer{};
     return not_purchased(otp(h), forcefully ? "forcefully recovering the eSIM" : "recovering the eSIM", st);
 }
 OTP_FN(recover_esim)(void* h, RustBuffer code, RustCallStatus* st) { return recover(h, code, false, st); }

@@ -1,4 +1,4 @@
-// The logging crate's objects (missing from the first commit), written over the externs its _UniFFILib declares:
+// The logging crate's objects, written over the externs its _UniFFILib declares:
 // LogsCollector, LogUploadSession and the progress callback interface registered at load. Argument and result
 // forms are chosen (the code does not hold them): strings as FfiConverterString, the body as bytes, no declared error.
 using System;

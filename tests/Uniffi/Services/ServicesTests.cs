@@ -199,14 +199,14 @@ public class ServicesTests {
         var otp = manager.OtpEsim();
         Assert.Equal("https://buy.esim.test/start?ldap=" + otp.GetEsimLdap(), otp.GetPurchaseUrl());
         Assert.IsType<PurchaseStatus.Pending>(otp.PollEsimInitiationStatus(1, 0));
-        Fails<SdkException.EntitlementsRequired>(() => otp.GetEsimStatus());
-        Fails<SdkException.EntitlementsRequired>(() => manager.Ess().CreateEsim("sub-123456"));
+        Fails<SdkException.ESimNoPurchase>(() => otp.GetEsimStatus());
+        Fails<SdkException.ESimNoPurchase>(() => manager.Ess().CreateEsim("sub-123456"));
 
         var code = otp.GenerateRecoverCode();
         Assert.Matches("^[0-9A-F]{4}-[0-9A-F]{4}-[0-9A-F]{4}$", code);
-        Fails<SdkException.CredentialsInvalid>(() => otp.RecoverEsim(code == "0000-0000-0000" ? "1111-1111-1111" : "0000-0000-0000"));
+        Fails<SdkException.ESimRecoverCodeInvalid>(() => otp.RecoverEsim(code == "0000-0000-0000" ? "1111-1111-1111" : "0000-0000-0000"));
         Fails<SdkException.InputValidationFailure>(() => otp.RecoverEsim("nope"));
-        Fails<SdkException.EntitlementsRequired>(() => otp.ForcefullyRecoverEsim(code));
+        Fails<SdkException.ESimNoPurchase>(() => otp.ForcefullyRecoverEsim(code));
 
         var poll = Task.Run(() => otp.PollEsimInitiationStatus(1, 60));
         while (!poll.Wait(50)) manager.OtpEsim().CancelOngoingPollingOperation();

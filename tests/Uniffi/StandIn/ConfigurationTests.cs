@@ -81,6 +81,9 @@ public class ConfigurationTests {
             Assert.ThrowsAny<SdkConfigurationException>(() => domains.SetIdpApiDomain(url)));
         Assert.IsType<SdkException.InvalidUrl>(error.source);
         Assert.Equal(before, domains.GetIdpApiDomain());
+        error = Assert.IsType<SdkConfigurationException.ExceptionDetails>(
+            Assert.ThrowsAny<SdkConfigurationException>(() => domains.SetOtpEsimPurchaseDomain(url)));
+        Assert.IsType<SdkException.InvalidUrl>(error.source);
     }
 
     [Theory]
