@@ -360,7 +360,7 @@ static RustBuffer get_domain(void* h, const char* name) {
 }
 static void set_domain(void* h, const char* name, RustBuffer url, RustCallStatus* st) {
     std::string value = kp_take_string(url);
-    if (st && !kp_check_url(value, st)) return;
+    if (!kp_check_url(value, st)) return;
     KpDomains& d = kp_state<KpDomains>(h);
     std::lock_guard<std::mutex> lock(d.m);
     d.url[name] = value;
