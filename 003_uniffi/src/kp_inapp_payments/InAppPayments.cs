@@ -128,18 +128,18 @@ public record InAppCustomerDetailsBody(
 internal class FfiConverterTypeInAppCustomerDetailsBody: FfiConverterRustBuffer<InAppCustomerDetailsBody> {
     public override InAppCustomerDetailsBody Read(BigEndianStream stream) {
         return new InAppCustomerDetailsBody(
-            FfiConverterString.INSTANCE.Read(stream)
+            FfiConverterOptionalString.INSTANCE.Read(stream)
         );
     }
 
     public override int AllocationSize(InAppCustomerDetailsBody value) {
         return (
-            FfiConverterString.INSTANCE.AllocationSize(value.email)
+            FfiConverterOptionalString.INSTANCE.AllocationSize(value.email)
         );
     }
 
     public override void Write(InAppCustomerDetailsBody value, BigEndianStream stream) {
-            FfiConverterString.INSTANCE.Write(value.email, stream);
+            FfiConverterOptionalString.INSTANCE.Write(value.email, stream);
     }
 
     public static FfiConverterTypeInAppCustomerDetailsBody INSTANCE = new FfiConverterTypeInAppCustomerDetailsBody();

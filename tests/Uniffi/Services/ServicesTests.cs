@@ -190,6 +190,7 @@ public class ServicesTests {
         var customer = new InAppCustomerDetailsBody("ann@example.test");
         var unpaid = Fails<SdkException.HttpWithBody>(() => iap.ProcessGooglePayment("token-1", "sku", customer, null));
         Assert.Equal(402, unpaid.httpCode);
+        Fails<SdkException.HttpWithBody>(() => iap.ProcessGooglePayment("token-2", "sku", new InAppCustomerDetailsBody(null), null));
         Fails<SdkException.HttpWithBody>(() => iap.ProcessApplePayment("jws", "receipt", "tx-1", null, null));
         Fails<SdkException.HttpWithBody>(() => iap.CreateSignedAppleOffer("product", "offer", "account"));
     }
