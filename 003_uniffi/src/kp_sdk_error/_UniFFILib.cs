@@ -276,7 +276,7 @@ namespace uniffi.kp_sdk_error {
         );
 
         [DllImport("kp_sdk_manager", CallingConvention=CallingConvention.Cdecl)]
-        public static extern SafeHandle ffi_kp_sdk_error_rust_future_complete_pointer(
+        public static extern IntPtr ffi_kp_sdk_error_rust_future_complete_pointer(
             IntPtr handle,
             ref RustCallStatus _uniffi_out_err
         );
