@@ -225,7 +225,7 @@ internal class FfiConverterTypeExpressAiChatRequest: FfiConverterRustBuffer<Expr
 
 public record ExpressAiChatResponse (
     string @text, 
-    ExpressAiFinishReason @finishReason
+    ExpressAiFinishReason? @finishReason
 ) : System.IEquatable<ExpressAiChatResponse>
 {
 }
