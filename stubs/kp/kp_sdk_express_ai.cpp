@@ -76,7 +76,7 @@ KP_EXPORT void* uniffi_kp_sdk_express_ai_fn_method_expressai_start_chat_completi
     return stream.release();
 }
 
-// ExpressAiStreamMessage: 1 Completion(Opt<str> delta, Opt<FinishReason> (1 Stop), str chunkJson), 2 Done.
+// ExpressAiStreamMessage: 1 Completion(Opt<str> delta, Opt<FinishReason> (1 Stop), Opt<str> chunkJson), 2 Done.
 KP_EXPORT RustBuffer uniffi_kp_sdk_express_ai_fn_method_expressaichatstream_next(void* h, RustCallStatus*) {
     ChatStream& c = chat(h);
     std::lock_guard<std::mutex> lock(c.m);
@@ -86,8 +86,8 @@ KP_EXPORT RustBuffer uniffi_kp_sdk_express_ai_fn_method_expressaichatstream_next
     Writer w;
     w.i32(1).opt_str(delta);
     if (last) w.u8(1).i32(1); else w.u8(0);
-    return w.str("{\"model\":" + json_string(c.model) + ",\"delta\":" + json_string(delta) +
-                 ",\"finish_reason\":" + (last ? "\"stop\"" : "null") + "}").take();
+    return w.opt_str("{\"model\":" + json_string(c.model) + ",\"delta\":" + json_string(delta) +
+                     ",\"finish_reason\":" + (last ? "\"stop\"" : "null") + "}").take();
 }
 
 // The whole answer (the answer is complete at once, so the timeout never runs out); after Cancel, what was read.

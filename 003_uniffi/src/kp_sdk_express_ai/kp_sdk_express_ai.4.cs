@@ -45,7 +45,7 @@ internal class FfiConverterTypeExpressAiStreamMessage : FfiConverterRustBuffer<E
             case 1: return new ExpressAiStreamMessage.Completion(
                 FfiConverterOptionalString.INSTANCE.Read(stream),
                 FfiConverterOptionalTypeExpressAiFinishReason.INSTANCE.Read(stream),
-                FfiConverterString.INSTANCE.Read(stream)
+                FfiConverterOptionalString.INSTANCE.Read(stream)
                 );
             case 2: return new ExpressAiStreamMessage.Done(
                 );
@@ -60,7 +60,7 @@ internal class FfiConverterTypeExpressAiStreamMessage : FfiConverterRustBuffer<E
                 return 4
                     + FfiConverterOptionalString.INSTANCE.AllocationSize(deltaText)
                     + FfiConverterOptionalTypeExpressAiFinishReason.INSTANCE.AllocationSize(finishReason)
-                    + FfiConverterString.INSTANCE.AllocationSize(chunkJson);
+                    + FfiConverterOptionalString.INSTANCE.AllocationSize(chunkJson);
             case ExpressAiStreamMessage.Done: return 4;
             default: throw new InternalException($"invalid enum value '{value}' in FfiConverterTypeExpressAiStreamMessage.AllocationSize()");
         }
@@ -72,7 +72,7 @@ internal class FfiConverterTypeExpressAiStreamMessage : FfiConverterRustBuffer<E
                 stream.WriteInt(1);
                 FfiConverterOptionalString.INSTANCE.Write(deltaText, stream);
                 FfiConverterOptionalTypeExpressAiFinishReason.INSTANCE.Write(finishReason, stream);
-                FfiConverterString.INSTANCE.Write(chunkJson, stream);
+                FfiConverterOptionalString.INSTANCE.Write(chunkJson, stream);
                 break;
             case ExpressAiStreamMessage.Done:
                 stream.WriteInt(2);
