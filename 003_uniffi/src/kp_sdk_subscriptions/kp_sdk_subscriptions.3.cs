@@ -4,7 +4,7 @@
  * stateless singleton whose Read, Write and AllocationSize visit a type's fields in one fixed
  * order, handing each field to a smaller converter, so the three must always change together.
  * Decimal keeps its amount as a digit string plus a scale, and Price nests a Decimal, which its
- * converter passes to the optional-Decimal converter. The two deletion replies share field names
+ * converter passes to the Decimal converter. The two deletion replies share field names
  * but differ on the wire: one marks every field optional, the other writes bare values.
  */
 using System;
@@ -295,8 +295,8 @@ namespace uniffi.kp_sdk_subscriptions  {
 }
 namespace uniffi.kp_sdk_subscriptions  {
     /// <summary>
-    /// amount goes through FfiConverterOptionalTypeDecimal, not FfiConverterTypeDecimal, so its
-    /// wire form is that optional converter's rather than the bare string-plus-scale layout. Read,
+    /// amount goes through FfiConverterTypeDecimal, so its wire form is the bare string-plus-scale
+    /// layout with no presence byte. Read,
     /// Write and AllocationSize all use it consistently.
     /// </summary>
     class FfiConverterTypePrice: FfiConverterRustBuffer<Price> {
@@ -305,18 +305,18 @@ namespace uniffi.kp_sdk_subscriptions  {
         public override Price Read(BigEndianStream stream) {
             return new Price(
             FfiConverterString.INSTANCE.Read(stream),
-            FfiConverterOptionalTypeDecimal.INSTANCE.Read(stream));
+            FfiConverterTypeDecimal.INSTANCE.Read(stream));
         }
 
         public override int AllocationSize(Price value) {
             return
                 FfiConverterString.INSTANCE.AllocationSize(value.currency) +
-                FfiConverterOptionalTypeDecimal.INSTANCE.AllocationSize(value.amount);
+                FfiConverterTypeDecimal.INSTANCE.AllocationSize(value.amount);
         }
 
         public override void Write(Price value, BigEndianStream stream) {
             FfiConverterString.INSTANCE.Write(value.currency, stream);
-            FfiConverterOptionalTypeDecimal.INSTANCE.Write(value.amount, stream);
+            FfiConverterTypeDecimal.INSTANCE.Write(value.amount, stream);
         }
     }
 }
