@@ -10,7 +10,7 @@ namespace uniffi.mirofen {
             switch(value) {
                 case 1: return new JwtException.InvalidJson(
                     FfiConverterString.INSTANCE.Read(stream),
-                    FfiConverterOptionalString.INSTANCE.Read(stream)
+                    FfiConverterString.INSTANCE.Read(stream)
                     );
                 case 2: return new JwtException.TokenExpired(
                     FfiConverterString.INSTANCE.Read(stream),
@@ -51,7 +51,7 @@ namespace uniffi.mirofen {
                 case JwtException.InvalidJson variant_value:
                     return 4
                         + FfiConverterString.INSTANCE.AllocationSize(variant_value.desc)
-                        + FfiConverterOptionalString.INSTANCE.AllocationSize(variant_value.rawTokenData);
+                        + FfiConverterString.INSTANCE.AllocationSize(variant_value.rawTokenData);
                 case JwtException.TokenExpired variant_value:
                     return 4
                         + FfiConverterString.INSTANCE.AllocationSize(variant_value.desc)
@@ -92,7 +92,7 @@ namespace uniffi.mirofen {
                 case JwtException.InvalidJson variant_value: {
                     stream.WriteInt(1);
                     FfiConverterString.INSTANCE.Write(variant_value.desc, stream);
-                    FfiConverterOptionalString.INSTANCE.Write(variant_value.rawTokenData, stream);
+                    FfiConverterString.INSTANCE.Write(variant_value.rawTokenData, stream);
                     break;
                 } 
                 case JwtException.TokenExpired variant_value: {
