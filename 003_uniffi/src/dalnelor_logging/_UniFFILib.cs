@@ -341,7 +341,7 @@ namespace uniffi.kp_sdk_logging {
 
         [DllImport("dalnelor_manager", CallingConvention = CallingConvention.Cdecl)]
         
-        public static extern SafeHandle ffi_dalnelor_logging_rust_future_complete_pointer(
+        public static extern IntPtr ffi_dalnelor_logging_rust_future_complete_pointer(
             IntPtr handle,
             ref RustCallStatus _uniffi_out_err
         );

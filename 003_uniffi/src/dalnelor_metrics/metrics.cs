@@ -235,7 +235,7 @@ using uniffi.kp_sdk_error;
             IntPtr @handle
         );
         [DllImport("dalnelor_manager", CallingConvention = CallingConvention.Cdecl, EntryPoint="ffi_dalnelor_metrics_rust_future_complete_pointer")]
-        public static extern SafeHandle ffi_dalnelor_metrics_rust_future_complete_pointer(
+        public static extern IntPtr ffi_dalnelor_metrics_rust_future_complete_pointer(
             IntPtr @handle,
             ref RustCallStatus _uniffi_out_err
         );

@@ -248,7 +248,7 @@ internal static class _UniFFILib {
     );
 
     [DllImport("kp_sdk_manager", EntryPoint = "ffi_kp_crypto_rust_future_complete_pointer", CallingConvention = CallingConvention.Cdecl)]
-    public static extern SafeHandle ffi_kp_crypto_rust_future_complete_pointer(
+    public static extern IntPtr ffi_kp_crypto_rust_future_complete_pointer(
         IntPtr handle, ref RustCallStatus _uniffi_out_err
     );
 

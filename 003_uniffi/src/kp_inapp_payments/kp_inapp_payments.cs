@@ -233,7 +233,7 @@ public static extern RustBuffer ffi_kp_inapp_payments_rustbuffer_reserve(
     IntPtr handle
   );
   [DllImport("kp_sdk_manager", EntryPoint="ffi_kp_inapp_payments_rust_future_complete_pointer", CallingConvention = CallingConvention.Cdecl)]
-  public static extern SafeHandle ffi_kp_inapp_payments_rust_future_complete_pointer(
+  public static extern IntPtr ffi_kp_inapp_payments_rust_future_complete_pointer(
     IntPtr handle,
     ref RustCallStatus _uniffi_out_err
   );

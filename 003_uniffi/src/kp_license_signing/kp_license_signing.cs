@@ -232,7 +232,7 @@ namespace uniffi.kp_license_signing {
            IntPtr handle
        );
                                                                                                 [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]
-                                                                                                public static extern SafeHandle ffi_kp_license_signing_rust_future_complete_pointer(
+                                                                                                public static extern IntPtr ffi_kp_license_signing_rust_future_complete_pointer(
            IntPtr handle,
            ref RustCallStatus _uniffi_out_err
        );

@@ -235,7 +235,7 @@ static class _UniFFILib {
     );
     [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl, EntryPoint="ffi_kp_sdk_anti_censorship_rust_future_complete_pointer"
     )]
-    public static extern SafeHandle ffi_kp_sdk_anti_censorship_rust_future_complete_pointer(IntPtr handle, ref RustCallStatus _uniffi_out_err
+    public static extern IntPtr ffi_kp_sdk_anti_censorship_rust_future_complete_pointer(IntPtr handle, ref RustCallStatus _uniffi_out_err
     );
     [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl, EntryPoint="ffi_kp_sdk_anti_censorship_rust_future_poll_rust_buffer"
     )]

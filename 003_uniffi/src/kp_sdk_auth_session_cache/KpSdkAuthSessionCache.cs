@@ -172,7 +172,7 @@ static class _UniFFILib {
     public static extern void ffi_kp_sdk_auth_session_cache_rust_future_free_pointer(IntPtr handle);
 
     [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]
-    public static extern SafeHandle ffi_kp_sdk_auth_session_cache_rust_future_complete_pointer(IntPtr handle, ref RustCallStatus _uniffi_out_err
+    public static extern IntPtr ffi_kp_sdk_auth_session_cache_rust_future_complete_pointer(IntPtr handle, ref RustCallStatus _uniffi_out_err
     );
 
     [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]

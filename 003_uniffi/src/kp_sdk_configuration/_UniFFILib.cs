@@ -1676,7 +1676,7 @@ namespace uniffi.kp_sdk_configuration {
             "kp_sdk_manager", CallingConvention = CallingConvention.Cdecl,
             EntryPoint="ffi_kp_sdk_configuration_rust_future_complete_pointer"
             )]
-        public static extern SafeHandle ffi_kp_sdk_configuration_rust_future_complete_pointer(
+        public static extern IntPtr ffi_kp_sdk_configuration_rust_future_complete_pointer(
             IntPtr handle,
             ref RustCallStatus _uniffi_out_err
         );

@@ -376,7 +376,7 @@ internal static class _UniFFILib {
 
     
     [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]
-    public static extern SafeHandle ffi_kp_sdk_licensing_rust_future_complete_pointer(
+    public static extern IntPtr ffi_kp_sdk_licensing_rust_future_complete_pointer(
         IntPtr handle,
     ref RustCallStatus _uniffi_out_err
     );

@@ -270,7 +270,7 @@ namespace uniffi.kp_sdk_shared_types {
         );
 
         [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]
-        public extern static SafeHandle ffi_kp_sdk_shared_types_rust_future_complete_pointer(
+        public extern static IntPtr ffi_kp_sdk_shared_types_rust_future_complete_pointer(
             IntPtr handle,
             ref RustCallStatus _uniffi_out_err
         );

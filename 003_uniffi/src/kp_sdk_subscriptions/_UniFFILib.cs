@@ -286,7 +286,7 @@ namespace uniffi.kp_sdk_subscriptions {
             IntPtr handle
         );
         [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]
-        public static extern SafeHandle ffi_kp_sdk_subscriptions_rust_future_complete_pointer(
+        public static extern IntPtr ffi_kp_sdk_subscriptions_rust_future_complete_pointer(
             IntPtr handle,
             ref RustCallStatus _uniffi_out_err
         );

@@ -260,7 +260,7 @@ namespace uniffi.kp_sdk_support {
             IntPtr handle
         );
         [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]
-        public static extern SafeHandle ffi_kp_sdk_support_rust_future_complete_pointer(
+        public static extern IntPtr ffi_kp_sdk_support_rust_future_complete_pointer(
             IntPtr handle,
             ref RustCallStatus uniffi_out_err
         );

@@ -160,7 +160,7 @@ namespace uniffi.kp_tms {
         public static extern void ffi_kp_tms_rust_future_free_pointer(IntPtr handle
         );
         [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]
-        public static extern SafeHandle ffi_kp_tms_rust_future_complete_pointer(IntPtr handle, ref RustCallStatus _uniffi_out_err
+        public static extern IntPtr ffi_kp_tms_rust_future_complete_pointer(IntPtr handle, ref RustCallStatus _uniffi_out_err
         );
         [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]
         public static extern void ffi_kp_tms_rust_future_poll_rust_buffer(IntPtr handle, IntPtr uniffiCallback

@@ -243,7 +243,7 @@ static class _UniFFILib {
     );
                 
     [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]
-    public static extern SafeHandle ffi_kp_token_helpers_rust_future_complete_pointer(
+    public static extern IntPtr ffi_kp_token_helpers_rust_future_complete_pointer(
         IntPtr handle, ref RustCallStatus _uniffi_out_err
     );
     [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]

@@ -348,7 +348,7 @@ public static void uniffiBindAllocFunctions()
     public static extern void ffi_prilevia_rust_future_free_pointer(IntPtr handle);
 
     [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]
-    public static extern SafeHandle ffi_prilevia_rust_future_complete_pointer(IntPtr handle,
+    public static extern IntPtr ffi_prilevia_rust_future_complete_pointer(IntPtr handle,
     ref RustCallStatus _uniffi_out_err
     );
 
