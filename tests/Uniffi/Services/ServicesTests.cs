@@ -1,4 +1,4 @@
-// Tests of the services no licence gates (issue 8), each reached from an SdkManager through its accessor, on the
+// Tests of the services no licence gates, each reached from an SdkManager through its accessor, on the
 // stand-in of the native SDK core (stubs/kp).
 using System.IO.Compression;
 using kp_sdk_manager;
