@@ -168,7 +168,7 @@ namespace uniffi.kp_sdk_shared_types {
 
         public static FfiConverterTypeIdentificationType INSTANCE = new FfiConverterTypeIdentificationType();
     }
-#if false // IdpAlertType is built from kp_sdk_shared_types.5.cs (the fuller copy, beside its converter)
+#if false // IdpAlertType is built from IdpAlertTypeAndNetworkTypes.cs (the fuller copy, beside its converter)
     // <summary>
     // Represents different types of alerts in the system
     // </summary>
