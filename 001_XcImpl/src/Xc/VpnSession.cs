@@ -56,7 +56,7 @@ namespace Xc
 								task.SetException(e);
 							}
 						}));
-			return await ((Task<ApiResult<bool>>)task.Task);
+			return await task.Task;
 		}
 
 		public async Task<Reason?> DisconnectedAsync()
@@ -85,7 +85,7 @@ namespace Xc
 								task.SetException(e);
 							}
 						}));
-			return await ((Task<Reason?>)task.Task);
+			return await task.Task;
 		}
 	}
 }

@@ -314,7 +314,7 @@ namespace Xc.Soldavel
                     }
                 })
             );
-            return await ((Task<Reason?>)task.Task);
+            return await task.Task;
         }
 
         public async Task<AccdResult?> StartAccdTestAsync(IVpnEndpoint endpoint)
@@ -339,7 +339,7 @@ namespace Xc.Soldavel
                     }
                 })
             );
-            return await ((Task<AccdResult?>)task.Task);
+            return await task.Task;
         }
 
         public async Task<AccdResult?> StartAccdTestWithDetailsAsync(string hostname, string location_name, ushort port, VpnProtocol protocol)
@@ -366,7 +366,7 @@ namespace Xc.Soldavel
                     }
                 })
             );
-            return await ((Task<AccdResult?>)task.Task);
+            return await task.Task;
         }
 
         public void CancelAccdTest(DisconnectReason cancelReason)
