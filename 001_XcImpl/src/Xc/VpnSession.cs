@@ -48,8 +48,7 @@ namespace Xc
 						{
 							try
 							{
-								var ret = new ApiResult<bool>(impl_reason, allowed);
-								task.SetResult(ret);
+								task.SetResult(new ApiResult<bool>(impl_reason, allowed));
 							}
 							catch (Exception e)
 							{

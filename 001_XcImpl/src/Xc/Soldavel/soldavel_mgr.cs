@@ -330,8 +330,7 @@ namespace Xc.Soldavel
                 {
                     try
                     {
-                        var r = (AccdResult)result;
-                        task.SetResult(r);
+                        task.SetResult((AccdResult)result);
                     }
                     catch (Exception e)
                     {
@@ -357,8 +356,7 @@ namespace Xc.Soldavel
                 {
                     try
                     {
-                        var r = (AccdResult)result;
-                        task.SetResult(r);
+                        task.SetResult((AccdResult)result);
                     }
                     catch (Exception e)
                     {
