@@ -184,14 +184,14 @@ namespace Xc.Soldavel
         {
             get
             {
-                var impl = XcImpl.soldavel_mgr.XcSoldavelMgrCopyCurrentSessionId(this.impl);
-                if (impl == null)
+                var c_id = XcImpl.soldavel_mgr.XcSoldavelMgrCopyCurrentSessionId(this.impl);
+                if (c_id == null)
                 {
                     return null;
                 }
 
-                var ret = new string(impl);
-                fenvelix.XcFree((IntPtr)impl);
+                var ret = new string(c_id);
+                fenvelix.XcFree((IntPtr)c_id);
 
                 return ret;
             }
@@ -216,14 +216,14 @@ namespace Xc.Soldavel
         {
             get
             {
-                var impl = XcImpl.soldavel_mgr.XcSoldavelMgrCopyCurrentConnectionId(this.impl);
-                if (impl == null)
+                var c_id = XcImpl.soldavel_mgr.XcSoldavelMgrCopyCurrentConnectionId(this.impl);
+                if (c_id == null)
                 {
                     return null;
                 }
 
-                var ret = new string(impl);
-                fenvelix.XcFree((IntPtr)impl);
+                var ret = new string(c_id);
+                fenvelix.XcFree((IntPtr)c_id);
 
                 return ret;
             }
@@ -248,14 +248,14 @@ namespace Xc.Soldavel
         {
             get
             {
-                var impl = XcImpl.soldavel_mgr.XcSoldavelMgrCopyCurrentAttemptId(this.impl);
-                if (impl == null)
+                var c_id = XcImpl.soldavel_mgr.XcSoldavelMgrCopyCurrentAttemptId(this.impl);
+                if (c_id == null)
                 {
                     return null;
                 }
 
-                var ret = new string(impl);
-                fenvelix.XcFree((IntPtr)impl);
+                var ret = new string(c_id);
+                fenvelix.XcFree((IntPtr)c_id);
 
                 return ret;
             }
