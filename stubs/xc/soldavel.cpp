@@ -53,7 +53,7 @@ static int32_t tcp_probe(const std::string& host, uint16_t port) {
 
 // Fires the pending ACCD callback once, unless the test of this run was cancelled or has already fired.
 static void accd_finish(const std::shared_ptr<State>& s, uint64_t run, int32_t result) {
-    XcReasonCb cb;
+    XcAccdResultCb cb;
     void* context;
     {
         std::lock_guard<std::mutex> lock(s->m);
@@ -241,7 +241,7 @@ XC_EXPORT void xc_soldavel_mgr_send_soldavel_events(XcSoldavelMgr* mgr, void* co
 
 XC_EXPORT void xc_soldavel_mgr_accd_test_start_with_details(XcSoldavelMgr* mgr, void* context, const char* hostname,
                                                             const char* location, uint16_t port, int32_t protocol,
-                                                            XcReasonCb cb) {
+                                                            XcAccdResultCb cb) {
     if (!cb) return;
     if (!mgr) return cb(context, kAccdUnknown);
     std::shared_ptr<State> s = mgr->state;
@@ -265,7 +265,7 @@ XC_EXPORT void xc_soldavel_mgr_accd_test_start_with_details(XcSoldavelMgr* mgr, 
 // Cancel returns at once; the pending test's callback fires here, once, with the cancelled result.
 XC_EXPORT void xc_soldavel_mgr_accd_test_cancel(XcSoldavelMgr* mgr, int32_t reason) {
     if (!mgr) return;
-    XcReasonCb cb;
+    XcAccdResultCb cb;
     void* context;
     {
         std::lock_guard<std::mutex> lock(mgr->state->m);

@@ -14,6 +14,7 @@ enum : int32_t { kAccdSuccess = 0, kAccdDnsResolvingFailed = 3, kAccdConnectionT
                  kAccdCancelled = 8, kAccdUnknown = 9 };
 
 typedef void (*XcReasonCb)(void* context, int32_t reason);
+typedef void (*XcAccdResultCb)(void* context, int32_t result);
 
 // The client's Soldavel manager: its settings, the open session, connection and attempt, the recorded events
 // and the pending ACCD test. Every copy of the manager that the client hands out shares it.
@@ -25,7 +26,7 @@ struct SoldavelState {
     std::string network_identifier, device_brand, dns_config_method, experiment_name;
     uint32_t next_id = 1, session = 0, connection = 0, attempt = 0;
     std::vector<std::string> events;
-    XcReasonCb accd_cb = nullptr;
+    XcAccdResultCb accd_cb = nullptr;
     void* accd_context = nullptr;
     uint64_t accd_run = 0;
 };
