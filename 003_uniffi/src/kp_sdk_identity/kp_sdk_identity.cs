@@ -434,7 +434,7 @@ public class IdentityApiSafeHandle: FFISafeHandle {
     /// release as done in every case, whatever status the native free call sets.
     /// </summary>
     protected override bool ReleaseHandle() {
-        _UniffiHelpers.RustCall(nr);
+        _UniffiHelpers.RustCall(FreeHandle);
         return true;
     }
 
@@ -442,7 +442,7 @@ public class IdentityApiSafeHandle: FFISafeHandle {
     /// Fits the delegate shape that _UniffiHelpers.RustCall expects, so the free call can fill the
     /// status it is handed.
     /// </summary>
-    private void nr(ref RustCallStatus status) {
+    private void FreeHandle(ref RustCallStatus status) {
         _UniFFILib.uniffi_kp_sdk_identity_fn_free_identityapi(this.handle, ref status);
     }
 }

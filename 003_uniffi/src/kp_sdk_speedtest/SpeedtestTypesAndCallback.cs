@@ -7,15 +7,15 @@ using uniffi.kp_sdk_error;
 using uniffi.kp_sdk_speedtest_types;
 
 public record SpeedtestRankingExplanation : System.IEquatable<SpeedtestRankingExplanation> {
-    private readonly System.Collections.Generic.List<GlossaryEntry> ro;
-    private readonly System.Collections.Generic.List<ProtocolVerdict> rp;
-    private readonly BestForUseCase rq;
-    private readonly UseCaseWinner rr;
+    private readonly System.Collections.Generic.List<GlossaryEntry> _glossary;
+    private readonly System.Collections.Generic.List<ProtocolVerdict> _protocols;
+    private readonly BestForUseCase _bestFor;
+    private readonly UseCaseWinner _bestOverall;
     public SpeedtestRankingExplanation(System.Collections.Generic.List<GlossaryEntry> glossary, System.Collections.Generic.List<ProtocolVerdict> protocols, BestForUseCase bestFor, UseCaseWinner bestOverall) {
-        this.ro = glossary;
-        this.rp = protocols;
-        this.rq = bestFor;
-        this.rr = bestOverall;
+        this._glossary = glossary;
+        this._protocols = protocols;
+        this._bestFor = bestFor;
+        this._bestOverall = bestOverall;
     }
     protected virtual System.Type EqualityContract {
         get {
@@ -25,37 +25,37 @@ public record SpeedtestRankingExplanation : System.IEquatable<SpeedtestRankingEx
 
     public System.Collections.Generic.List<GlossaryEntry> glossary {
         get {
-            return this.ro;
+            return this._glossary;
         }
         init {
-            ro = value;
+            _glossary = value;
         }
     }
 
     public System.Collections.Generic.List<ProtocolVerdict> protocols {
         get {
-            return this.rp;
+            return this._protocols;
         }
         init {
-            rp = value;
+            _protocols = value;
         }
     }
 
     public BestForUseCase bestFor {
         get {
-            return this.rq;
+            return this._bestFor;
         }
         init {
-            rq = value;
+            _bestFor = value;
         }
     }
 
     public UseCaseWinner bestOverall {
         get {
-            return this.rr;
+            return this._bestOverall;
         }
         init {
-            rr = value;
+            _bestOverall = value;
         }
     }
 
@@ -86,20 +86,20 @@ public record SpeedtestRankingExplanation : System.IEquatable<SpeedtestRankingEx
 
     public override int GetHashCode()
     {
-        return ((((EqualityComparer<System.Type>.Default.GetHashCode(this.EqualityContract) * -1521134295 + EqualityComparer<System.Collections.Generic.List<GlossaryEntry>>.Default.GetHashCode(ro)) * -1521134295 + EqualityComparer<System.Collections.Generic.List<ProtocolVerdict>>.Default.GetHashCode(rp)) * -1521134295 + EqualityComparer<BestForUseCase>.Default.GetHashCode(rq)) * -1521134295 + EqualityComparer<UseCaseWinner>.Default.GetHashCode(rr));
+        return ((((EqualityComparer<System.Type>.Default.GetHashCode(this.EqualityContract) * -1521134295 + EqualityComparer<System.Collections.Generic.List<GlossaryEntry>>.Default.GetHashCode(_glossary)) * -1521134295 + EqualityComparer<System.Collections.Generic.List<ProtocolVerdict>>.Default.GetHashCode(_protocols)) * -1521134295 + EqualityComparer<BestForUseCase>.Default.GetHashCode(_bestFor)) * -1521134295 + EqualityComparer<UseCaseWinner>.Default.GetHashCode(_bestOverall));
     }
 
     public virtual bool Equals(SpeedtestRankingExplanation? other)
     {
-        return (object)this == (object)other || (other != null && this.EqualityContract == other.EqualityContract && EqualityComparer<System.Collections.Generic.List<GlossaryEntry>>.Default.Equals(ro, other.ro) && EqualityComparer<System.Collections.Generic.List<ProtocolVerdict>>.Default.Equals(rp, other.rp) && EqualityComparer<BestForUseCase>.Default.Equals(rq, other.rq) && EqualityComparer<UseCaseWinner>.Default.Equals(rr, other.rr));
+        return (object)this == (object)other || (other != null && this.EqualityContract == other.EqualityContract && EqualityComparer<System.Collections.Generic.List<GlossaryEntry>>.Default.Equals(_glossary, other._glossary) && EqualityComparer<System.Collections.Generic.List<ProtocolVerdict>>.Default.Equals(_protocols, other._protocols) && EqualityComparer<BestForUseCase>.Default.Equals(_bestFor, other._bestFor) && EqualityComparer<UseCaseWinner>.Default.Equals(_bestOverall, other._bestOverall));
     }
 
     protected SpeedtestRankingExplanation(SpeedtestRankingExplanation original)
     {
-        this.ro = original.ro;
-        this.rp = original.rp;
-        this.rq = original.rq;
-        this.rr = original.rr;
+        this._glossary = original._glossary;
+        this._protocols = original._protocols;
+        this._bestFor = original._bestFor;
+        this._bestOverall = original._bestOverall;
     }
 
     public void Deconstruct(out System.Collections.Generic.List<GlossaryEntry> glossary, out System.Collections.Generic.List<ProtocolVerdict> protocols, out BestForUseCase bestFor, out UseCaseWinner bestOverall) {
@@ -142,13 +142,13 @@ class FfiConverterTypeSpeedtestRankingExplanation: FfiConverterRustBuffer<Speedt
 
 
 public record UseCaseWinner : System.IEquatable<UseCaseWinner> {
-    private readonly uint rs;
-    private readonly string rt;
-    private readonly string ru;
+    private readonly uint _measurementId;
+    private readonly string _label;
+    private readonly string _why;
     public UseCaseWinner(uint measurementId, string label, string why) {
-        this.rs = measurementId;
-        this.rt = label;
-        this.ru = why;
+        this._measurementId = measurementId;
+        this._label = label;
+        this._why = why;
     }
     protected virtual System.Type EqualityContract {
         get {
@@ -158,28 +158,28 @@ public record UseCaseWinner : System.IEquatable<UseCaseWinner> {
 
     public uint measurementId {
         get {
-            return this.rs;
+            return this._measurementId;
         }
         init {
-            rs = value;
+            _measurementId = value;
         }
     }
 
     public string label {
         get {
-            return this.rt;
+            return this._label;
         }
         init {
-            rt = value;
+            _label = value;
         }
     }
 
     public string why {
         get {
-            return this.ru;
+            return this._why;
         }
         init {
-            ru = value;
+            _why = value;
         }
     }
 
@@ -208,19 +208,19 @@ public record UseCaseWinner : System.IEquatable<UseCaseWinner> {
 
     public override int GetHashCode()
     {
-        return (((EqualityComparer<System.Type>.Default.GetHashCode(this.EqualityContract) * -1521134295 + EqualityComparer<uint>.Default.GetHashCode(rs)) * -1521134295 + EqualityComparer<string?>.Default.GetHashCode(rt)) * -1521134295 + EqualityComparer<string?>.Default.GetHashCode(ru));
+        return (((EqualityComparer<System.Type>.Default.GetHashCode(this.EqualityContract) * -1521134295 + EqualityComparer<uint>.Default.GetHashCode(_measurementId)) * -1521134295 + EqualityComparer<string?>.Default.GetHashCode(_label)) * -1521134295 + EqualityComparer<string?>.Default.GetHashCode(_why));
     }
 
     public virtual bool Equals(UseCaseWinner? other)
     {
-        return (object)this == (object)other || (other != null && this.EqualityContract == other.EqualityContract && EqualityComparer<uint>.Default.Equals(rs, other.rs) && EqualityComparer<string?>.Default.Equals(rt, other.rt) && EqualityComparer<string?>.Default.Equals(ru, other.ru));
+        return (object)this == (object)other || (other != null && this.EqualityContract == other.EqualityContract && EqualityComparer<uint>.Default.Equals(_measurementId, other._measurementId) && EqualityComparer<string?>.Default.Equals(_label, other._label) && EqualityComparer<string?>.Default.Equals(_why, other._why));
     }
 
     protected UseCaseWinner(UseCaseWinner original)
     {
-        this.rs = original.rs;
-        this.rt = original.rt;
-        this.ru = original.ru;
+        this._measurementId = original._measurementId;
+        this._label = original._label;
+        this._why = original._why;
     }
 
     public void Deconstruct(out uint measurementId, out string label, out string why) {
@@ -368,11 +368,11 @@ public record SpeedTestEndpointSelectionMode : System.IEquatable<SpeedTestEndpoi
         }
     }
     public record Manual : SpeedTestEndpointSelectionMode, System.IEquatable<Manual> {
-        private readonly string anj;
+        private readonly string _locationId;
 
         public Manual(string locationId)
         {
-            anj = locationId;
+            _locationId = locationId;
         }
 
         protected override System.Type EqualityContract {
@@ -384,8 +384,8 @@ public record SpeedTestEndpointSelectionMode : System.IEquatable<SpeedTestEndpoi
 
         public string locationId
         {
-            get => anj;
-            init => anj = value;
+            get => _locationId;
+            init => _locationId = value;
         }
 
     
@@ -412,17 +412,17 @@ public record SpeedTestEndpointSelectionMode : System.IEquatable<SpeedTestEndpoi
 
         public override int GetHashCode()
         {
-            return (base.GetHashCode() * -1521134295 + EqualityComparer<string>.Default.GetHashCode(anj));
+            return (base.GetHashCode() * -1521134295 + EqualityComparer<string>.Default.GetHashCode(_locationId));
         }
 
         public virtual bool Equals(Manual? other)
         {
-            return (object)this == (object)other || (base.Equals((SpeedTestEndpointSelectionMode?)other) && EqualityComparer<string>.Default.Equals(anj, other!.anj));
+            return (object)this == (object)other || (base.Equals((SpeedTestEndpointSelectionMode?)other) && EqualityComparer<string>.Default.Equals(_locationId, other!._locationId));
         }
 
         protected Manual(Manual original) : base(original)
         {
-            anj = original.anj;
+            _locationId = original._locationId;
         }
 
         public void Deconstruct(out string locationId) {
