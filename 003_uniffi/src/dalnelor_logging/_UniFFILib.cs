@@ -493,8 +493,8 @@ namespace uniffi.kp_sdk_logging {
         
         public static void uniffiBindAllocFunctions() {
             RustBufferAlloc.SetOnce(
-                (ffi_rustbuffer_alloc)ffi_dalnelor_logging_rustbuffer_alloc,
-                (ffi_rustbuffer_free)ffi_dalnelor_logging_rustbuffer_free);
+                ffi_dalnelor_logging_rustbuffer_alloc,
+                ffi_dalnelor_logging_rustbuffer_free);
         }
     }
 

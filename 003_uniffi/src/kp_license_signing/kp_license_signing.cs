@@ -295,9 +295,7 @@ namespace uniffi.kp_license_signing {
   }
 
   public static void uniffiBindAllocFunctions() {
-                        var ffi__rustbuffer_alloc = (ffi_rustbuffer_alloc)ffi_kp_license_signing_rustbuffer_alloc; 
-                        var ffi__rustbuffer_free = (ffi_rustbuffer_free)ffi_kp_license_signing_rustbuffer_free; 
-                        RustBufferAlloc.SetOnce(ffi__rustbuffer_alloc, ffi__rustbuffer_free);
+                        RustBufferAlloc.SetOnce(ffi_kp_license_signing_rustbuffer_alloc, ffi_kp_license_signing_rustbuffer_free);
   }
  }
 }

@@ -431,8 +431,8 @@ namespace uniffi.kp_sdk_subscriptions {
     
         public static void uniffiBindAllocFunctions() {
             RustBufferAlloc.SetOnce(
-                (ffi_rustbuffer_alloc)ffi_kp_sdk_subscriptions_rustbuffer_alloc,
-                (ffi_rustbuffer_free)ffi_kp_sdk_subscriptions_rustbuffer_free
+                ffi_kp_sdk_subscriptions_rustbuffer_alloc,
+                ffi_kp_sdk_subscriptions_rustbuffer_free
             );
         }
     }

@@ -204,8 +204,7 @@ class FfiConverterOptionalTypeDIPLocationMeta: FfiConverterRustBuffer<DipLocatio
         if (value == null) {
             return 1;
         } else {
-            var _myVar = (DipLocationMeta)value;
-            return 1 + FfiConverterTypeDIPLocationMeta.INSTANCE.AllocationSize(_myVar);
+            return 1 + FfiConverterTypeDIPLocationMeta.INSTANCE.AllocationSize(value);
         }
     }
     

@@ -103,7 +103,7 @@ private static void uniffiCheckApiChecksums()
 }
 public static void uniffiBindAllocFunctions()
 {
-    RustBufferAlloc.SetOnce((ffi_rustbuffer_alloc)ffi_prilevia_rustbuffer_alloc, (ffi_rustbuffer_free)ffi_prilevia_rustbuffer_free);
+    RustBufferAlloc.SetOnce(ffi_prilevia_rustbuffer_alloc, ffi_prilevia_rustbuffer_free);
 }
     [DllImport("kp_sdk_manager", CallingConvention = CallingConvention.Cdecl)]
     public static extern void uniffi_prilevia_fn_free_ess(IntPtr ptr, 
