@@ -121,22 +121,22 @@ namespace uniffi.kp_sdk_logging {
                 case 0:
                     // 0 means native code is done with the callback.
                     FfiConverterTypeLogUploadProgressCallback.INSTANCE.Drop(handle);
-                    return 0; // success
+                    return RustCallStatusCode.SUCCESS;
                 case 1:
                     try {
                         var stream = RustBuffer.MemoryStream(argsData, argsLength);
                         cb.OnProgress(FfiConverterUInt64.INSTANCE.Read(stream), FfiConverterUInt64.INSTANCE.Read(stream));
                         outBuf = new RustBuffer();
-                        return 0;
+                        return RustCallStatusCode.SUCCESS;
                     } catch (Exception e) {
                         try {
                             outBuf = FfiConverterString.INSTANCE.Lower(e.Message);
                         } catch {
                         }
-                        return 2; // unexpected error, the message in outBuf
+                        return RustCallStatusCode.UNEXPECTED_ERROR; // the message in outBuf
                     }
                 default:
-                    return 2; // unexpected error: no such method
+                    return RustCallStatusCode.UNEXPECTED_ERROR; // no such method
             }
         }
     }
